@@ -1,0 +1,15 @@
+using Third.Agora.Scripts;
+using UnityEngine;
+
+namespace Im {
+    public class AgoraAudioEffectManager {
+        private readonly IAudioEffectManager _mAudioEffectM;
+
+        /// <summary>
+        /// Holds the audio-effect interface for later voice-chat effect calls.
+        /// </summary>
+        public AgoraAudioEffectManager(IAudioEffectManager mAudioEffectM) {
+            _mAudioEffectM = mAudioEffectM;
+        }
+    }
+}
