@@ -5,7 +5,6 @@ using Frameworks.Utils;
 using Newtonsoft.Json.Linq;
 using Third.NativeInput.Scripts;
 using UnityEngine;
-using XLua;
 
 public class StartUp : MonoSingleton<StartUp> {
 
@@ -33,6 +32,7 @@ public class StartUp : MonoSingleton<StartUp> {
         AndroidStatusBar.statusBarColor = 0x00000000;
         
         AndroidStatusBar.statusBarState = AndroidStatusBar.States.VisibleOverContent;
+        CheckVersion();
     }
 
     void CheckVersion() {

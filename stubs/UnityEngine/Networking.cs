@@ -1,0 +1,191 @@
+// Stand-in for UnityEngine.Networking: UnityWebRequest does real requests over http(s):// and file://.
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Threading.Tasks;
+
+namespace UnityEngine.Networking
+{
+    public class DownloadHandler : IDisposable
+    {
+        internal byte[] bytes;
+
+        public byte[] data
+        {
+            get { return bytes; }
+        }
+
+        public string text
+        {
+            get { return bytes == null ? null : System.Text.Encoding.UTF8.GetString(bytes); }
+        }
+
+        public bool isDone { get; internal set; }
+
+        internal virtual void Received(byte[] body)
+        {
+            bytes = body;
+            isDone = true;
+        }
+
+        public virtual void Dispose()
+        {
+        }
+    }
+
+    public class DownloadHandlerBuffer : DownloadHandler
+    {
+    }
+
+    public class DownloadHandlerTexture : DownloadHandler
+    {
+        readonly bool _readable;
+        Texture2D _texture;
+
+        public DownloadHandlerTexture()
+        {
+        }
+
+        public DownloadHandlerTexture(bool readable)
+        {
+            _readable = readable;
+        }
+
+        /// <summary>The body decoded as PNG or JPEG; null when it is not an image.</summary>
+        public Texture2D texture
+        {
+            get
+            {
+                if (_texture == null && bytes != null)
+                {
+                    var t = new Texture2D(2, 2);
+                    if (t.LoadImage(bytes)) _texture = t;
+                }
+                return _texture;
+            }
+        }
+    }
+
+    public class UnityWebRequestAsyncOperation : AsyncOperation
+    {
+        public UnityWebRequest webRequest { get; internal set; }
+    }
+
+    public class UnityWebRequest : IDisposable
+    {
+        public enum Result
+        {
+            InProgress,
+            Success,
+            ConnectionError,
+            ProtocolError,
+            DataProcessingError
+        }
+
+        static readonly HttpClient Http = new HttpClient();
+
+        volatile bool _done;
+        Task _task;
+
+        public string url { get; set; }
+        public string method { get; set; } = "GET";
+        public DownloadHandler downloadHandler { get; set; }
+        public string error { get; private set; }
+        public long responseCode { get; private set; }
+        public Result result { get; private set; }
+        public int timeout { get; set; }
+
+        public UnityWebRequest()
+        {
+        }
+
+        public UnityWebRequest(string url)
+        {
+            this.url = url;
+        }
+
+        public UnityWebRequest(string url, string method) : this(url)
+        {
+            this.method = method;
+        }
+
+        public static UnityWebRequest Get(string uri)
+        {
+            return new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() };
+        }
+
+        public bool isDone
+        {
+            get { return _done; }
+        }
+
+        public bool isNetworkError
+        {
+            get { return result == Result.ConnectionError; }
+        }
+
+        public bool isHttpError
+        {
+            get { return result == Result.ProtocolError; }
+        }
+
+        public float downloadProgress
+        {
+            get { return _done ? 1f : 0f; }
+        }
+
+        public UnityWebRequestAsyncOperation SendWebRequest()
+        {
+            if (_task == null) _task = Task.Run(Run);
+            return new UnityWebRequestAsyncOperation { webRequest = this, doneWhen = () => _done };
+        }
+
+        public AsyncOperation Send()
+        {
+            return SendWebRequest();
+        }
+
+        async Task Run()
+        {
+            try
+            {
+                byte[] body;
+                Uri uri = new Uri(url);
+                if (uri.IsFile)
+                {
+                    body = File.ReadAllBytes(uri.LocalPath);
+                    responseCode = 200;
+                }
+                else
+                {
+                    using (var message = new HttpRequestMessage(new HttpMethod(method), uri))
+                    using (HttpResponseMessage rsp = await Http.SendAsync(message))
+                    {
+                        responseCode = (long) rsp.StatusCode;
+                        body = await rsp.Content.ReadAsByteArrayAsync();
+                        if (!rsp.IsSuccessStatusCode)
+                        {
+                            error = "HTTP/1.1 " + responseCode + " " + rsp.ReasonPhrase;
+                            result = Result.ProtocolError;
+                        }
+                    }
+                }
+                if (error == null)
+                {
+                    downloadHandler?.Received(body);
+                    result = Result.Success;
+                }
+            }
+            catch (Exception e)
+            {
+                error = e is HttpRequestException ? "Cannot connect to destination host" : e.Message;
+                result = Result.ConnectionError;
+            }
+            _done = true;
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}
