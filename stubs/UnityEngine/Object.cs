@@ -280,7 +280,7 @@ namespace UnityEngine
         }
     }
 
-    public class Component : Object
+    public partial class Component : Object
     {
         internal GameObject _gameObject;
 
@@ -390,7 +390,7 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
+    public partial class Behaviour : Component
     {
         [SerializeField]
         bool m_Enabled = true;
