@@ -59,10 +59,15 @@ namespace Puerts
         {
             _loader = loader;
             Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).ToArray();
-            _engine = new Engine(options => options.AllowClr(assemblies).CatchClrExceptions());
+            _engine = new Engine(options =>
+            {
+                options.AllowClr(assemblies).CatchClrExceptions();
+                options.Interop.WrapObjectHandler = WrapObject;
+            });
             _engine.SetValue("__resolveCS", new Func<string, JsValue>(ResolveRoot));
             _engine.SetValue("__require", new Func<string, JsValue>(Require));
-            _engine.Execute("var CS = new Proxy({}, { get: function (t, name) { return typeof name === 'string' ? __resolveCS(name) : undefined; } });" +
+            _engine.Execute("var __namespace = function (path) { return new Proxy({}, { get: function (t, name) { return typeof name === 'string' ? __resolveCS(path + name) : undefined; } }); };" +
+                            "var CS = __namespace('');" +
                             "var require = function (name) { return __require(name); };" +
                             "var puerts = { };" +
                             "var global = globalThis;");
@@ -73,12 +78,12 @@ namespace Puerts
             get { return _engine; }
         }
 
-        /// <summary>A top-level name under CS: a type of the global namespace, or else a namespace.</summary>
+        /// <summary>A dotted name under CS: a listed type's wrapper class, another type, or else a namespace.</summary>
         JsValue ResolveRoot(string name)
         {
             Type type = FindType(name);
-            if (type != null) return TypeReference.CreateTypeReference(_engine, type);
-            return new NamespaceReference(_engine, name);
+            if (type != null) return (JsValue) ClassOf(type) ?? TypeReference.CreateTypeReference(_engine, type);
+            return _engine.Invoke("__namespace", name + ".");
         }
 
         internal static Type FindType(string fullName)
