@@ -5,6 +5,24 @@ namespace PuertsStaticWrap
 {
     public static partial class Im_AgoraRtc_Wrap
     {
+        [MonoPInvokeCallback(typeof(V8ConstructorCallback))]
+        private static IntPtr Constructor(IntPtr isolate, IntPtr info, int paramLen, long data)
+        {
+            try
+            {
+                if (paramLen == 0)
+                {
+                    Im.AgoraRtc __cs_obj = new Im.AgoraRtc();
+                    return Utils.GetObjectPtr((int)data, typeof(Im.AgoraRtc), __cs_obj);
+                }
+                PuertsDLL.ThrowException(isolate, "invalid arguments to Im.AgoraRtc constructor");
+            }
+            catch(Exception e)
+            {
+                PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
+            }
+            return IntPtr.Zero;
+        }
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
         private static void M_Init(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
