@@ -28,6 +28,12 @@ namespace UnityEngine.Networking
             isDone = true;
         }
 
+        /// <summary>Why the received body could not be used; null when it could.</summary>
+        internal virtual string ProcessingError()
+        {
+            return null;
+        }
+
         public virtual void Dispose()
         {
         }
@@ -63,6 +69,11 @@ namespace UnityEngine.Networking
                 }
                 return _texture;
             }
+        }
+
+        internal override string ProcessingError()
+        {
+            return texture == null ? "Failed to decode the texture" : null;
         }
     }
 
@@ -173,7 +184,8 @@ namespace UnityEngine.Networking
                 if (error == null)
                 {
                     downloadHandler?.Received(body);
-                    result = Result.Success;
+                    error = downloadHandler?.ProcessingError();
+                    result = error == null ? Result.Success : Result.DataProcessingError;
                 }
             }
             catch (Exception e)
