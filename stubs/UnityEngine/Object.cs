@@ -28,7 +28,7 @@ namespace UnityEngine
     public class Object
     {
         static int _nextId;
-        readonly int _id = ++_nextId;
+        readonly int _id = System.Threading.Interlocked.Increment(ref _nextId);
         string _name = "";
         internal bool destroyed;
 
