@@ -6,6 +6,10 @@ namespace Im
     {
         private static Tencent _tencentImpl;
 
+        public static int appid = 0;
+
+        public static string secretkey = "YOUR_IM_SECRET_KEY";
+
         public abstract void Init(int logLevel, PluginCallback callBack);
 
         public abstract void Login(string userId, PluginCallback callBack, int expire = 15552000);
