@@ -6,7 +6,6 @@ using Com.TheFallenGames.OSA.Util.PullToRefresh;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
