@@ -19,8 +19,6 @@ namespace Com.TheFallenGames.OSA.Core
 {
     public interface IOSA
     {
-        bool IsInitialized { get; }
-
         void ChangeItemsCount(ItemCountChangeMode changeMode, int itemsCount, int indexIfInsertingOrRemoving = -1, bool contentPanelEndEdgeStationary = false, bool keepVelocity = false);
     }
 
