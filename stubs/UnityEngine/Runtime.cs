@@ -40,7 +40,7 @@ namespace UnityEngine
     }
 
     /// <summary>The screen's size in pixels; the host and tests set it.</summary>
-    public static class Screen
+    public static partial class Screen
     {
         public static int width { get; set; } = 1284;
         public static int height { get; set; } = 2778;
