@@ -14,21 +14,19 @@ namespace UnityEngine
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
-            return new AnimatorStateInfo(_time / stateLength, stateLength);
+            return new AnimatorStateInfo(_time / stateLength);
         }
     }
 
     /// <summary>The playing state: normalizedTime counts cycles, so a state that keeps playing goes past 1.</summary>
     public struct AnimatorStateInfo
     {
-        public AnimatorStateInfo(float normalizedTime, float length)
+        public AnimatorStateInfo(float normalizedTime)
         {
             this.normalizedTime = normalizedTime;
-            this.length = length;
         }
 
         public float normalizedTime { get; }
-        public float length { get; }
     }
 
     public class AnimationCurve
