@@ -303,6 +303,10 @@ namespace UI.List
             {
                 _dataIndex.Remove(Data[index + i].id);
             }
+            for (int i = index + count; i < Data.Count; i++)
+            {
+                _dataIndex[Data[i].id] = i - count;
+            }
             Data.RemoveItems(index, count, false);
         }
 
