@@ -68,9 +68,7 @@ namespace Puerts
             for (Type t = target.GetType(); t != null; t = t.BaseType)
             {
                 StaticClass cls = ClassOf(t);
-                if (cls == null) continue;
-                if (target.GetType().IsValueType) return new NativeObject(this, target, cls.PrototypeObject);
-                return _wrapped.GetValue(target, o => new NativeObject(this, o, cls.PrototypeObject));
+                if (cls != null) return _wrapped.GetValue(target, o => new NativeObject(this, o, cls.PrototypeObject));
             }
             return ObjectWrapper.Create(engine, target, type);
         }

@@ -137,7 +137,7 @@ namespace Puerts
         public T Get<T>(bool isByRef = false)
         {
             if (_value.IsNull() || _value.IsUndefined()) return default(T);
-            object value = _value is IObjectWrapper wrapper ? wrapper.Target : _value.ToObject();
+            object value = _value.ToObject();
             if (value is T same) return same;
             return (T) _env.Engine.TypeConverter.Convert(value, typeof(T), CultureInfo.InvariantCulture);
         }

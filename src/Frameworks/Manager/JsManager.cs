@@ -15,6 +15,7 @@ namespace Frameworks.Manager {
 
         protected override void Init() {
             _jsEnv = new JsEnv(new DefaultLoader(Path.Combine(Application.dataPath, "Scripts")));
+            PuertsStaticWrap.AutoStaticCodeRegister.Register(_jsEnv);
         }
 
         public void StartGame() {
