@@ -21,25 +21,8 @@ namespace PuertsStaticWrap
             // dots turned into underscores: Frameworks.Utils.Util becomes
             // Frameworks_Utils_Util_Wrap. Renaming or removing a type without doing the same to
             // its wrapper breaks compilation here.
-            // The closed generic MonoSingleton<JsManager> is a different type from JsManager, so
-            // it needs its own entry. Members that MonoSingleton declares are reached through this
-            // entry. The "_1" in the wrapper name stands for its single type parameter.
-            // Only these exact closed generics get wrappers. List<int> maps to
-            // System_Collections_Generic_List_1_System_Int32__Wrap, with each type argument
-            // spelled out and closed by a trailing underscore. A List<string>, for example, gets
-            // nothing from this line.
-            // Nested generics follow the same rule, so this name ends in three underscores before
-            // Wrap: one closing List<int>, one closing the Dictionary and one separator.
-            // Because loading is lazy, a derived type may be listed before its base, as Transform
-            // is here before Component.
-            // UnityEngine.Object and System.Object (two lines below) are separate types, and each
-            // needs its own entry.
             jsEnv.AddLazyStaticWrapLoader(typeof(UnityEngine.RectTransform), UnityEngine_RectTransform_Wrap.GetRegisterInfo);
-            // Nested types are registered apart from their outer type. Button.ButtonClickedEvent
-            // becomes UnityEngine_UI_Button_ButtonClickedEvent_Wrap.
             jsEnv.AddLazyStaticWrapLoader(typeof(UnityEngine.UI.Graphic), UnityEngine_UI_Graphic_Wrap.GetRegisterInfo);
-            // UnityEvent<bool> is a different type from the plain UnityEvent, so it has its own
-            // entry.
             jsEnv.AddLazyStaticWrapLoader(typeof(UniWebView), UniWebView_Wrap.GetRegisterInfo);
             // MGOBE response, room, player and broadcast types follow, so scripts can read match
             // results and room events.
@@ -53,17 +36,12 @@ namespace PuertsStaticWrap
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.JoinRoomBst), com_unity_mgobe_JoinRoomBst_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.DismissRoomBst), com_unity_mgobe_DismissRoomBst_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.MatchRoomSimpleRsp), com_unity_mgobe_MatchRoomSimpleRsp_Wrap.GetRegisterInfo);
-            // The protobuf RepeatedField of PlayerInfo is a closed generic and needs its own entry
-            // beside PlayerInfo itself.
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.GetRoomListRsp), com_unity_mgobe_GetRoomListRsp_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.ChangeRoomPlayerProfileBst), com_unity_mgobe_ChangeRoomPlayerProfileBst_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.ChangePlayerNetworkStateBst), com_unity_mgobe_ChangePlayerNetworkStateBst_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(com.unity.mgobe.RecvFromGameSvrBst), com_unity_mgobe_RecvFromGameSvrBst_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(Im.Tencent), Im_Tencent_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(Im.AgoraRtc), Im_AgoraRtc_Wrap.GetRegisterInfo);
-            // List and room adapters, models and views holders are registered one by one. A
-            // subclass does not cover its base class, and a base class does not cover its
-            // subclasses.
             // Lean GUI and Lean Transition components used from script.
             jsEnv.AddLazyStaticWrapLoader(typeof(Lean.Gui.LeanButton), Lean_Gui_LeanButton_Wrap.GetRegisterInfo);
             jsEnv.AddLazyStaticWrapLoader(typeof(Lean.Gui.LeanDrag), Lean_Gui_LeanDrag_Wrap.GetRegisterInfo);
