@@ -1,14 +1,14 @@
 using System;
-using System.Collections.Concurrent;
 using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Frameworks.Manager.Net;
+using Frameworks.Utils;
 using UnityEngine;
 
 namespace Frameworks.Manager {
     /// <summary>
-    /// Sends requests off the main thread and calls back on it, from Update.
+    /// Sends requests off the main thread and calls back on it, through PuertsMono.
     /// </summary>
     public class HttpManager : MonoSingleton<HttpManager> {
         /// <summary>
@@ -16,16 +16,11 @@ namespace Frameworks.Manager {
         /// </summary>
         public static IWebProxy Proxy;
 
-        private readonly ConcurrentQueue<Action> _mainThreadActions = new ConcurrentQueue<Action>();
-
         /// <summary>
         /// A failed request is logged and does not call back.
         /// </summary>
         public void Get(Request request, Action<Client> callback) {
-            Send(HttpMethod.Get, request, callback);
-        }
-
-        private void Send(HttpMethod method, Request request, Action<Client> callback) {
+            PuertsMono mainThread = PuertsMono.Instance;
             Task.Run(async () => {
                 try {
                     var handler = new HttpClientHandler();
@@ -34,7 +29,7 @@ namespace Frameworks.Manager {
                         handler.UseProxy = true;
                     }
                     using (var http = new HttpClient(handler))
-                    using (var message = new HttpRequestMessage(method, request.Url)) {
+                    using (var message = new HttpRequestMessage(HttpMethod.Get, request.Url)) {
                         foreach (var header in request.Headers) {
                             message.Headers.TryAddWithoutValidation(header.Key, header.Value);
                         }
@@ -43,20 +38,14 @@ namespace Frameworks.Manager {
                             if (!rsp.IsSuccessStatusCode) {
                                 throw new HttpRequestException("HTTP " + response.Code() + " from " + request.Url);
                             }
-                            _mainThreadActions.Enqueue(() => callback?.Invoke(new Client(request, response)));
+                            mainThread.AddAction(() => callback?.Invoke(new Client(request, response)));
                         }
                     }
                 }
                 catch (Exception e) {
-                    _mainThreadActions.Enqueue(() => Debug.LogError("Request failed: " + request.Url + " " + e.Message));
+                    mainThread.AddAction(() => Debug.LogError("Request failed: " + request.Url + " " + e.Message));
                 }
             });
-        }
-
-        void Update() {
-            while (_mainThreadActions.TryDequeue(out Action action)) {
-                action();
-            }
         }
     }
 }

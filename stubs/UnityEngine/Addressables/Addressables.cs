@@ -181,9 +181,14 @@ namespace UnityEngine.AddressableAssets
             return bundles.GroupBy(b => b.location).Select(g => g.First()).ToList();
         }
 
+        static List<Bundle> MissingBundles(object key)
+        {
+            return BundlesOf(key).Where(b => !File.Exists(b.CachePath)).ToList();
+        }
+
         static IEnumerator Download(object key, AsyncOp op)
         {
-            List<Bundle> missing = BundlesOf(key).Where(b => !File.Exists(b.CachePath)).ToList();
+            List<Bundle> missing = MissingBundles(key);
             long total = missing.Sum(b => b.size), done = 0;
             op.percent = () => total == 0 ? 0f : (float) done / total;
             foreach (Bundle b in missing)
@@ -280,7 +285,7 @@ namespace UnityEngine.AddressableAssets
 
         static IEnumerator DownloadSize(object key, AsyncOp op)
         {
-            op.result = BundlesOf(key).Where(b => !File.Exists(b.CachePath)).Sum(b => b.size);
+            op.result = MissingBundles(key).Sum(b => b.size);
             yield break;
         }
 
