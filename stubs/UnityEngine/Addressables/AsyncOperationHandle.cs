@@ -25,6 +25,10 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
         {
             get { return Time.frameCount > _startFrame && doneWhen(); }
         }
+
+        internal float PercentComplete => IsDone ? 1f : percent?.Invoke() ?? 0f;
+
+        internal AsyncOperationStatus Status => !IsDone ? AsyncOperationStatus.None : error != null ? AsyncOperationStatus.Failed : AsyncOperationStatus.Succeeded;
     }
 
     public struct AsyncOperationHandle : IEnumerator
@@ -38,9 +42,9 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
         public bool IsDone => op.IsDone;
 
-        public float PercentComplete => IsDone ? 1f : op.percent?.Invoke() ?? 0f;
+        public float PercentComplete => op.PercentComplete;
 
-        public AsyncOperationStatus Status => !IsDone ? AsyncOperationStatus.None : op.error != null ? AsyncOperationStatus.Failed : AsyncOperationStatus.Succeeded;
+        public AsyncOperationStatus Status => op.Status;
 
         public Exception OperationException => op.error;
 
@@ -68,9 +72,9 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 
         public bool IsDone => op.IsDone;
 
-        public float PercentComplete => IsDone ? 1f : op.percent?.Invoke() ?? 0f;
+        public float PercentComplete => op.PercentComplete;
 
-        public AsyncOperationStatus Status => !IsDone ? AsyncOperationStatus.None : op.error != null ? AsyncOperationStatus.Failed : AsyncOperationStatus.Succeeded;
+        public AsyncOperationStatus Status => op.Status;
 
         public Exception OperationException => op.error;
 
