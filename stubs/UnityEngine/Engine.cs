@@ -18,7 +18,7 @@ namespace UnityEngine
         static readonly List<GameObject> _objects = new List<GameObject>();
         static readonly List<Coroutine> _coroutines = new List<Coroutine>();
         static readonly List<InvokeEntry> _invokes = new List<InvokeEntry>();
-        static readonly List<KeyValuePair<Object, double>> _destroys = new List<KeyValuePair<Object, double>>();
+        static readonly List<Object> _destroys = new List<Object>();
         static readonly Dictionary<(Type, string), MethodInfo> _methods = new Dictionary<(Type, string), MethodInfo>();
         static readonly HashSet<Component> _enabledNow = new HashSet<Component>();
 
@@ -50,7 +50,7 @@ namespace UnityEngine
 
         /// <summary>
         /// Runs one frame: Start for components that have not started, Update, Invokes, coroutines, LateUpdate,
-        /// then the destroys that are due.
+        /// then the destroys asked for during the frame.
         /// </summary>
         public static void Step()
         {
@@ -76,14 +76,9 @@ namespace UnityEngine
             {
                 if (c.started && IsLive(c)) CallMessage(c, "LateUpdate");
             }
-            foreach (var pair in _destroys.ToList())
-            {
-                if (pair.Value <= time + 1e-6)
-                {
-                    _destroys.Remove(pair);
-                    pair.Key.DestroyNow();
-                }
-            }
+            List<Object> due = _destroys.ToList();
+            _destroys.Clear();
+            foreach (Object obj in due) obj.DestroyNow();
         }
 
         /// <summary>Runs frames until the condition holds or the frame budget is spent; tells which.</summary>
@@ -179,9 +174,9 @@ namespace UnityEngine
             }
         }
 
-        internal static void ScheduleDestroy(Object obj, float delay)
+        internal static void ScheduleDestroy(Object obj)
         {
-            _destroys.Add(new KeyValuePair<Object, double>(obj, time + delay));
+            _destroys.Add(obj);
         }
 
         /// <summary>Calls a lifecycle or message method by name, private ones too; an exception is logged, as the engine does.</summary>
@@ -283,10 +278,6 @@ namespace UnityEngine
                         co.readyTime = time + w.seconds;
                         co.readyFrame = frameCount;
                         return;
-                    case WaitForSecondsRealtime w:
-                        co.readyTime = time + w.seconds;
-                        co.readyFrame = frameCount;
-                        return;
                     case Coroutine other:
                         co.waitFor = () => other.Finished;
                         co.readyFrame = frameCount;
@@ -313,11 +304,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour target, string method)
         {
             _invokes.RemoveAll(i => i.target == (object) target && (method == null || i.method == method));
-        }
-
-        internal static bool IsInvoking(MonoBehaviour target, string method)
-        {
-            return _invokes.Any(i => i.target == (object) target && i.method == method);
         }
 
         static void RunInvokes()

@@ -13,9 +13,6 @@ namespace UnityEngine
         internal bool dontDestroyOnLoad;
         Transform _transform;
 
-        public string tag = "Untagged";
-        public int layer;
-
         public GameObject() : this("New Game Object")
         {
         }
@@ -77,8 +74,6 @@ namespace UnityEngine
             }
         }
 
-        public bool isStatic { get; set; }
-
         public void SetActive(bool value)
         {
             if (activeSelfValue == value) return;
@@ -137,12 +132,6 @@ namespace UnityEngine
         public Component GetComponent(string type)
         {
             return components.FirstOrDefault(c => (c.GetType().Name == type || c.GetType().FullName == type) && !c.destroyed);
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
         }
 
         public T[] GetComponents<T>()
@@ -205,11 +194,6 @@ namespace UnityEngine
             return default(T);
         }
 
-        public bool CompareTag(string tag)
-        {
-            return this.tag == tag;
-        }
-
         public void SendMessage(string methodName, object value = null)
         {
             foreach (Component c in components.ToList())
@@ -231,11 +215,6 @@ namespace UnityEngine
                 return null;
             }
             return Engine.AllObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
-        }
-
-        public static GameObject FindWithTag(string tag)
-        {
-            return Engine.AllObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
         }
 
         internal override void DestroyNow()

@@ -15,17 +15,9 @@ namespace UnityEngine.Networking
             get { return bytes; }
         }
 
-        public string text
-        {
-            get { return bytes == null ? null : System.Text.Encoding.UTF8.GetString(bytes); }
-        }
-
-        public bool isDone { get; internal set; }
-
         internal virtual void Received(byte[] body)
         {
             bytes = body;
-            isDone = true;
         }
 
         /// <summary>Why the received body could not be used; null when it could.</summary>
@@ -47,10 +39,6 @@ namespace UnityEngine.Networking
     {
         readonly bool _readable;
         Texture2D _texture;
-
-        public DownloadHandlerTexture()
-        {
-        }
 
         public DownloadHandlerTexture(bool readable)
         {
@@ -79,7 +67,6 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequestAsyncOperation : AsyncOperation
     {
-        public UnityWebRequest webRequest { get; internal set; }
     }
 
     public class UnityWebRequest : IDisposable
@@ -99,56 +86,24 @@ namespace UnityEngine.Networking
         Task _task;
 
         public string url { get; set; }
-        public string method { get; set; } = "GET";
         public DownloadHandler downloadHandler { get; set; }
         public string error { get; private set; }
-        public long responseCode { get; private set; }
         public Result result { get; private set; }
-        public int timeout { get; set; }
-
-        public UnityWebRequest()
-        {
-        }
 
         public UnityWebRequest(string url)
         {
             this.url = url;
         }
 
-        public UnityWebRequest(string url, string method) : this(url)
-        {
-            this.method = method;
-        }
-
         public static UnityWebRequest Get(string uri)
         {
-            return new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() };
-        }
-
-        public bool isDone
-        {
-            get { return _done; }
-        }
-
-        public bool isNetworkError
-        {
-            get { return result == Result.ConnectionError; }
-        }
-
-        public bool isHttpError
-        {
-            get { return result == Result.ProtocolError; }
-        }
-
-        public float downloadProgress
-        {
-            get { return _done ? 1f : 0f; }
+            return new UnityWebRequest(uri) { downloadHandler = new DownloadHandlerBuffer() };
         }
 
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             if (_task == null) _task = Task.Run(Run);
-            return new UnityWebRequestAsyncOperation { webRequest = this, doneWhen = () => _done };
+            return new UnityWebRequestAsyncOperation { doneWhen = () => _done };
         }
 
         public AsyncOperation Send()
@@ -165,18 +120,16 @@ namespace UnityEngine.Networking
                 if (uri.IsFile)
                 {
                     body = File.ReadAllBytes(uri.LocalPath);
-                    responseCode = 200;
                 }
                 else
                 {
-                    using (var message = new HttpRequestMessage(new HttpMethod(method), uri))
+                    using (var message = new HttpRequestMessage(HttpMethod.Get, uri))
                     using (HttpResponseMessage rsp = await Http.SendAsync(message))
                     {
-                        responseCode = (long) rsp.StatusCode;
                         body = await rsp.Content.ReadAsByteArrayAsync();
                         if (!rsp.IsSuccessStatusCode)
                         {
-                            error = "HTTP/1.1 " + responseCode + " " + rsp.ReasonPhrase;
+                            error = "HTTP/1.1 " + (int) rsp.StatusCode + " " + rsp.ReasonPhrase;
                             result = Result.ProtocolError;
                         }
                     }

@@ -12,19 +12,6 @@ namespace UnityEngine
     {
     }
 
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct)]
-    public sealed class DisallowMultipleComponent : Attribute
-    {
-    }
-
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public sealed class RequireComponent : Attribute
-    {
-        public RequireComponent(Type type)
-        {
-        }
-    }
-
     public class Object
     {
         static int _nextId;
@@ -81,26 +68,17 @@ namespace UnityEngine
             return !IsNull(o);
         }
 
+        /// <summary>The object is destroyed at the end of the frame.</summary>
         public static void Destroy(Object obj)
         {
-            Destroy(obj, 0f);
-        }
-
-        public static void Destroy(Object obj, float t)
-        {
             if (IsNull(obj)) return;
-            Engine.ScheduleDestroy(obj, t);
+            Engine.ScheduleDestroy(obj);
         }
 
         public static void DestroyImmediate(Object obj)
         {
             if (IsNull(obj)) return;
             obj.DestroyNow();
-        }
-
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-        {
-            DestroyImmediate(obj);
         }
 
         internal virtual void DestroyNow()
@@ -139,11 +117,6 @@ namespace UnityEngine
             return found.ToArray();
         }
 
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            return FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
-        }
-
         public static T Instantiate<T>(T original) where T : Object
         {
             return (T) Instantiate((Object) original, null, false);
@@ -157,15 +130,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
         {
             return (T) Instantiate((Object) original, parent, worldPositionStays);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            T clone = Instantiate(original);
-            GameObject go = clone as GameObject ?? (clone as Component)?.gameObject;
-            go.transform.position = position;
-            go.transform.rotation = rotation;
-            return clone;
         }
 
         public static Object Instantiate(Object original)
@@ -203,8 +167,6 @@ namespace UnityEngine
         {
             var go = new GameObject(source.name, true);
             go.activeSelfValue = source.activeSelf;
-            go.tag = source.tag;
-            go.layer = source.layer;
             map[source] = go;
             foreach (Component c in source.components)
             {
@@ -301,12 +263,6 @@ namespace UnityEngine
             set { gameObject.name = value; }
         }
 
-        public string tag
-        {
-            get { return gameObject.tag; }
-            set { gameObject.tag = value; }
-        }
-
         internal bool awoken;
         internal bool started;
 
@@ -318,16 +274,6 @@ namespace UnityEngine
         public Component GetComponent(Type type)
         {
             return gameObject.GetComponent(type);
-        }
-
-        public Component GetComponent(string type)
-        {
-            return gameObject.GetComponent(type);
-        }
-
-        public bool TryGetComponent<T>(out T component)
-        {
-            return gameObject.TryGetComponent(out component);
         }
 
         public T[] GetComponents<T>()
@@ -363,11 +309,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>()
         {
             return gameObject.GetComponentInParent<T>();
-        }
-
-        public bool CompareTag(string tag)
-        {
-            return gameObject.tag == tag;
         }
 
         public void SendMessage(string methodName, object value = null)

@@ -16,23 +16,6 @@ namespace UnityEngine
             get { return Engine.FrameTime; }
         }
 
-        public static float unscaledDeltaTime
-        {
-            get { return Engine.FrameTime; }
-        }
-
-        public static float unscaledTime
-        {
-            get { return (float) Engine.time; }
-        }
-
-        public static float realtimeSinceStartup
-        {
-            get { return (float) Engine.time; }
-        }
-
-        public static float timeScale { get; set; } = 1f;
-
         public static int frameCount
         {
             get { return Engine.frameCount; }
@@ -44,19 +27,6 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1284;
         public static int height { get; set; } = 2778;
-        public static float dpi { get; set; } = 460f;
-    }
-
-    public enum RuntimePlatform
-    {
-        OSXEditor = 0,
-        OSXPlayer = 1,
-        WindowsPlayer = 2,
-        WindowsEditor = 7,
-        IPhonePlayer = 8,
-        Android = 11,
-        LinuxPlayer = 13,
-        LinuxEditor = 16
     }
 
     public static class Application
@@ -84,42 +54,10 @@ namespace UnityEngine
             get { return AppContext.BaseDirectory; }
         }
 
-        public static string streamingAssetsPath
-        {
-            get { return Path.Combine(AppContext.BaseDirectory, "StreamingAssets"); }
-        }
-
-        public static RuntimePlatform platform
-        {
-            get { return RuntimePlatform.LinuxEditor; }
-        }
-
-        public static bool isEditor
-        {
-            get { return true; }
-        }
-
-        public static bool isPlaying
-        {
-            get { return true; }
-        }
-
-        public static int targetFrameRate { get; set; } = 30;
-
-        public static string version
-        {
-            get { return "1.0"; }
-        }
-
         /// <summary>The stand-in has no browser: it logs the address.</summary>
         public static void OpenURL(string url)
         {
             Debug.Log("Application.OpenURL: " + url);
-        }
-
-        public static void Quit()
-        {
-            Debug.Log("Application.Quit");
         }
     }
 
@@ -135,11 +73,6 @@ namespace UnityEngine
             Log(message);
         }
 
-        public static void LogFormat(string format, params object[] args)
-        {
-            Log(string.Format(format, args));
-        }
-
         public static void LogWarning(object message)
         {
             Console.WriteLine("Warning: " + message);
@@ -148,11 +81,6 @@ namespace UnityEngine
         public static void LogWarning(object message, Object context)
         {
             LogWarning(message);
-        }
-
-        public static void LogWarningFormat(string format, params object[] args)
-        {
-            LogWarning(string.Format(format, args));
         }
 
         public static void LogError(object message)
@@ -165,19 +93,9 @@ namespace UnityEngine
             LogError(message);
         }
 
-        public static void LogErrorFormat(string format, params object[] args)
-        {
-            LogError(string.Format(format, args));
-        }
-
         public static void LogException(Exception exception)
         {
             Console.WriteLine("Exception: " + exception);
-        }
-
-        public static void Assert(bool condition)
-        {
-            if (!condition) LogError("Assertion failed");
         }
     }
 }

@@ -47,9 +47,5 @@ namespace UnityEngine
             int i = (y * width + x) * 4;
             return new Color(_rgba[i] / 255f, _rgba[i + 1] / 255f, _rgba[i + 2] / 255f, _rgba[i + 3] / 255f);
         }
-
-        public void Apply()
-        {
-        }
     }
 }

@@ -25,43 +25,8 @@ namespace UnityEngine
     {
     }
 
-    public class Font : Object
-    {
-    }
-
-    public enum RenderMode
-    {
-        ScreenSpaceOverlay,
-        ScreenSpaceCamera,
-        WorldSpace
-    }
-
     public class Canvas : Behaviour
     {
-        public RenderMode renderMode;
-        public int sortingOrder;
-        public float scaleFactor = 1f;
-    }
-
-    public enum TextAnchor
-    {
-        UpperLeft,
-        UpperCenter,
-        UpperRight,
-        MiddleLeft,
-        MiddleCenter,
-        MiddleRight,
-        LowerLeft,
-        LowerCenter,
-        LowerRight
-    }
-
-    public enum FontStyle
-    {
-        Normal,
-        Bold,
-        Italic,
-        BoldAndItalic
     }
 }
 
@@ -109,7 +74,6 @@ namespace UnityEngine.UI
 
     public partial class MaskableGraphic : Graphic
     {
-        public bool maskable = true;
     }
 
     public partial class Image : MaskableGraphic
@@ -122,21 +86,10 @@ namespace UnityEngine.UI
             Filled
         }
 
-        public enum FillMethod
-        {
-            Horizontal,
-            Vertical,
-            Radial90,
-            Radial180,
-            Radial360
-        }
-
         [SerializeField]
         float m_FillAmount = 1f;
         public Sprite sprite;
         public Type type;
-        public FillMethod fillMethod;
-        public bool preserveAspect;
 
         public float fillAmount
         {
@@ -148,17 +101,12 @@ namespace UnityEngine.UI
     public partial class RawImage : MaskableGraphic
     {
         public Texture texture;
-        public Rect uvRect = new Rect(0, 0, 1, 1);
     }
 
     public partial class Text : MaskableGraphic
     {
         [SerializeField]
         string m_Text = "";
-        public int fontSize = 14;
-        public Font font;
-        public FontStyle fontStyle;
-        public TextAnchor alignment;
 
         public virtual string text
         {
@@ -170,13 +118,6 @@ namespace UnityEngine.UI
     public partial class Selectable : UIBehaviour
     {
         public bool interactable = true;
-        public Graphic targetGraphic;
-
-        public Image image
-        {
-            get { return targetGraphic as Image; }
-            set { targetGraphic = value; }
-        }
     }
 
     public partial class Button : Selectable
@@ -195,51 +136,12 @@ namespace UnityEngine.UI
         }
     }
 
-    public class ToggleGroup : UIBehaviour
-    {
-        public bool allowSwitchOff;
-    }
-
     public partial class Toggle : Selectable
     {
-        [Serializable]
-        public class ToggleEvent : UnityEvent<bool>
-        {
-        }
-
-        [SerializeField]
-        bool m_IsOn;
-        public ToggleGroup group;
-        public ToggleEvent onValueChanged = new ToggleEvent();
-
-        public bool isOn
-        {
-            get { return m_IsOn; }
-            set
-            {
-                if (m_IsOn == value) return;
-                m_IsOn = value;
-                onValueChanged.Invoke(value);
-            }
-        }
-
-        public void SetIsOnWithoutNotify(bool value)
-        {
-            m_IsOn = value;
-        }
     }
 
     public partial class CanvasScaler : UIBehaviour
     {
-        public enum ScaleMode
-        {
-            ConstantPixelSize,
-            ScaleWithScreenSize,
-            ConstantPhysicalSize
-        }
-
-        public ScaleMode uiScaleMode;
-        public Vector2 referenceResolution = new Vector2(800, 600);
         public float matchWidthOrHeight;
     }
 
@@ -249,11 +151,6 @@ namespace UnityEngine.UI
         public static void ForceRebuildLayoutImmediate(RectTransform layoutRoot)
         {
             if (layoutRoot != null && layoutRoot.gameObject.activeInHierarchy) layoutRoot.gameObject.SendMessage("OnRectTransformDimensionsChange");
-        }
-
-        public static void MarkLayoutForRebuild(RectTransform rect)
-        {
-            ForceRebuildLayoutImmediate(rect);
         }
     }
 }
@@ -268,7 +165,5 @@ namespace UnityEngine.EventSystems
     {
         public Vector2 position;
         public Vector2 delta;
-        public int clickCount = 1;
-        public GameObject pointerPress;
     }
 }
