@@ -4,6 +4,7 @@ using System.Linq;
 using Game.Tests.Support;
 using UI.List;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Your.Namespace.Here.UniqueStringHereToAvoidNamespaceConflicts.Grids;
 using Xunit;
@@ -62,6 +63,16 @@ namespace Game.Tests
         static int ActiveChildren(Transform content)
         {
             return content.Cast<Transform>().Count(t => t.gameObject.activeSelf);
+        }
+
+        /// <summary>A tap as the event system delivers it: down, one frame, up and click.</summary>
+        static void Click(ItemClickEvent row)
+        {
+            var pointer = new PointerEventData();
+            row.OnPointerDown(pointer);
+            Engine.Step();
+            row.OnPointerUp(pointer);
+            row.OnPointerClick(pointer);
         }
 
         [Fact]
@@ -131,11 +142,38 @@ namespace Game.Tests
             list.SetItems(models);
             Engine.Step();
 
-            list.GetItemViewsHolderIfVisible(1).ItemClick.onClick.Invoke();
+            Click(list.GetItemViewsHolderIfVisible(1).ItemClick);
             list.ScrollTo(10);
             Engine.RunSeconds(0.5f);
-            list.GetItemViewsHolderIfVisible(11).ItemClick.onClick.Invoke();
+            Click(list.GetItemViewsHolderIfVisible(11).ItemClick);
             Assert.Equal(new[] { (models[1], 1), (models[11], 11) }, clicks);
+        }
+
+        [Fact]
+        public void RowPointerInputRaisesClickLongClickAndDoubleClickWithTheRowsModelAndIndex()
+        {
+            ListAdapter list = List(300, out _);
+            var calls = new List<(string, ItemModel, int)>();
+            list.OnItemClick = (model, index) => calls.Add(("click", model, index));
+            list.OnItemLongClick = (model, index, root) => calls.Add(("long", model, index));
+            list.OnItemDoubleClick = (model, index) => calls.Add(("double", model, index));
+            List<ItemModel> models = Models(5);
+            list.SetItems(models);
+            Engine.Step();
+            ItemClickEvent row = list.GetItemViewsHolderIfVisible(1).ItemClick;
+            var pointer = new PointerEventData();
+
+            Click(row);
+            Engine.RunSeconds(1);
+            row.OnPointerDown(pointer);
+            Engine.RunSeconds(1);
+            Assert.Equal(("long", models[1], 1), calls.Last());
+            row.OnPointerUp(pointer);
+            row.OnPointerClick(pointer);
+            Engine.RunSeconds(1);
+            Click(row);
+            Click(row);
+            Assert.Equal(new[] { ("click", models[1], 1), ("long", models[1], 1), ("click", models[1], 1), ("double", models[1], 1) }, calls);
         }
 
         [Fact]
@@ -212,7 +250,7 @@ namespace Game.Tests
             Assert.Equal(4, ActiveChildren(content));
             Assert.Null(list.GetItemViewsHolderIfVisible(4));
 
-            list.GetItemViewsHolderIfVisible(2).ItemClick.onClick.Invoke();
+            Click(list.GetItemViewsHolderIfVisible(2).ItemClick);
             Assert.Equal(new[] { (items[1], 1) }, clicks);
         }
 

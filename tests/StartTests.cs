@@ -1,3 +1,5 @@
+// Logger's methods are [Conditional("UNITY_EDITOR")]: this file compiles its calls in.
+#define UNITY_EDITOR
 using System.Collections;
 using System.Text;
 using Frameworks.Manager;
@@ -127,6 +129,23 @@ namespace Game.Tests
             Assert.Equal("ab", trace.ToString());
             Engine.RunSeconds(0.5f);
             Assert.Equal("abc", trace.ToString());
+        }
+
+        [Fact]
+        public void LoggerFormatsBehindATimePrefixKeepsABareMessageAndMarksErrors()
+        {
+            Logger.Log("room {0} has {1} players", "hall", 3);
+            Logger.Log("{bare}");
+            Logger.LogError("join {0} failed", "hall");
+
+            string[] lines = Log.Split(System.Environment.NewLine, System.StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(3, lines.Length);
+            string[] first = lines[0].Split(" -- ");
+            Assert.True((System.DateTime.Now - System.DateTime.Parse(first[0])).Duration() < System.TimeSpan.FromMinutes(1));
+            Assert.Equal("room hall has 3 players", first[1]);
+            Assert.EndsWith(" -- {bare}", lines[1]);
+            Assert.StartsWith("Error: ", lines[2]);
+            Assert.EndsWith(" -- join hall failed", lines[2]);
         }
 
         [Fact]
