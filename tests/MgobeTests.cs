@@ -102,9 +102,11 @@ namespace Game.Tests
         [Fact]
         public void InitSucceedsForAPlayerAndFailsWithoutOne()
         {
+            MgobeClientManager.Instance.Init("", "Ann", "{}");
             MgobeClientManager m = Start("p1");
             Assert.True(m.isInit);
             Assert.NotNull(Global.Room);
+            Assert.DoesNotContain("Exception", Log);
 
             m.Init("", "Ann", "{}");
             Assert.True(RunUntil(() => !m.isInit));
@@ -113,11 +115,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ACallbackThatThrowsRunsOnceAndHoldsUpNoOther()
+        {
+            MgobeClientManager m = Start("p1");
+            int calls = 0;
+            m.GetRoomListAction = e => { calls++; throw new InvalidOperationException("script error"); };
+            m.GetRoomList(1, 20, "", false);
+            m.GetRoomByRoomId("none");
+            Assert.NotEqual(0, Response("GetRoomByRoomIdAction").Code);
+            UnityEngine.Engine.RunFrames(3);
+            Assert.Equal(1, calls);
+            Assert.Contains("script error", Log);
+        }
+
+        [Fact]
         public void CreatedRoomIsListedAndFoundById()
         {
             MgobeClientManager m = Start("p1");
             m.UpatePlayerInfo("Bob", "{\"lv\":1}");
-            m.CreateRoom("Hall", 4, "duel", false, "{\"bet\":1}");
+            m.CreateRoom("Hall", 4, "duel", true, "{\"bet\":1}");
             RoomInfo created = ((CreateRoomRsp)Response("CreateRoomAction").Data).RoomInfo;
             Assert.Equal(created.Id, m.GetRoomInfo().Id);
 
@@ -125,7 +141,7 @@ namespace Game.Tests
             Assert.Equal(new[] { created.Id }, ((GetRoomListRsp)Response("GetRoomListAction").Data).RoomList.Select(r => r.Id));
             m.GetRoomByRoomId(created.Id);
             RoomInfo found = ((GetRoomByRoomIdRsp)Response("GetRoomByRoomIdAction").Data).RoomInfo;
-            Assert.Equal(("Hall", "p1", "{\"bet\":1}", 4ul), (found.Name, found.Owner, found.CustomProperties, found.MaxPlayers));
+            Assert.Equal(("Hall", "p1", "{\"bet\":1}", 4ul, true), (found.Name, found.Owner, found.CustomProperties, found.MaxPlayers, found.IsPrivate));
             Assert.Equal("Bob", found.PlayerList.Single().Name);
         }
 

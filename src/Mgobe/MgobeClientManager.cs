@@ -92,12 +92,10 @@ namespace Mgobe {
                         // and broadcast action below.
                         InitAction(eve);
                     });
+                    initBroadcast();
                 } else {
                     isInit = false;
                 }
-                // Runs on both success and failure. On failure Global.Room was never set here, so
-                // the cast in initBroadcast yields null unless a room exists from an earlier call.
-                initBroadcast();
             });
         }
 
@@ -147,12 +145,9 @@ namespace Mgobe {
                 // 房间自定义信息，选填，用于显示在房间列表
                 CustomProperties = customProperties,
                 // 是否允许用房间 ID 搜索到，为 true 时其他玩家搜索才可以搜索到该房间
-                IsPrivate = false,
+                IsPrivate = isPrivate,
                 PlayerInfo = playerInfoPara
             };
-            // Only the first seven values here are unchanged from the original; after the opening
-            // line, an existing room name is removed, so players joining by room ID will not see
-            // it.
             com.unity.mgobe.Global.Room.CreateRoom(createPara, (com.unity.mgobe.ResponseEvent eve) => {
                 AddAction(() => {
                     CreateRoomAction(eve);
@@ -319,7 +314,7 @@ namespace Mgobe {
         /// </summary>
         public void SendToClient(string RecvPlayerList, com.unity.mgobe.RecvType RecvType, string Msg) {
             var para = new com.unity.mgobe.SendToClientPara() {
-                RecvType = com.unity.mgobe.RecvType.RoomSome,
+                RecvType = RecvType,
                 RecvPlayerList = RecvPlayerList.Split(',').ToList(),
                 Msg = Msg
             };
@@ -345,8 +340,7 @@ namespace Mgobe {
 
         #region 监听回调
         private void initBroadcast() {
-            // The shared Room is used as the broadcast handler; the cast gives null if it is not a
-            // RoomBroadcastHandler, and the next line then throws.
+            // The shared Room, set by a successful Init, is used as the broadcast handler.
             var duty = com.unity.mgobe.Global.Room as com.unity.mgobe.src.SDK.RoomBroadcastHandler;
             duty.OnChangePlayerNetworkState = (com.unity.mgobe.BroadcastEvent eve) => {
                 Debug.Log("玩家网络状态改变");
@@ -427,21 +421,25 @@ namespace Mgobe {
         }
 
         /// <summary>
-        /// Drains the queue once per frame under the same lock AddAction uses, so nothing queued
-        /// mid-drain is lost. Clear runs only after all callbacks have been invoked, so a callback
-        /// that throws leaves the whole batch queued to run again next frame.
+        /// Takes the queue once per frame under the same lock AddAction uses and runs it outside
+        /// the lock, so a callback that throws or queues another one runs only once, and the
+        /// exception is logged without stopping the callbacks after it.
         /// </summary>
         private void Update() {
             // Count is read without the lock as a cheap early-out; a callback queued just after
             // this check is picked up on the next frame.
             if (actionList.Count != 0) {
+                List<System.Action> calls;
                 lock (onFrameLock) {
-                    // A callback that calls AddAction from here re-enters the lock on the same
-                    // thread and modifies the list being enumerated, which throws.
-                    foreach (var call in actionList) {
+                    calls = actionList;
+                    actionList = new List<System.Action>();
+                }
+                foreach (var call in calls) {
+                    try {
                         if (call != null) call();
+                    } catch (System.Exception e) {
+                        Debug.LogException(e);
                     }
-                    actionList.Clear();
                 }
             }
         }
