@@ -20,12 +20,14 @@ public class LoadScene : MonoBehaviour {
 
         yield return downloadSizeAsync;
         
-        Debug.Log("DownloadSize" + downloadSizeAsync.Result);
+        long downloadSize = downloadSizeAsync.Result;
+        Addressables.Release(downloadSizeAsync);
+        Debug.Log("DownloadSize" + downloadSize);
         // A size of 0 means everything for the key is already cached, so the scene loads straight
         // away.
-        if (downloadSizeAsync.Result > 0) {
+        if (downloadSize > 0) {
             
-            AsyncOperationHandle downloadDependencies = Addressables.DownloadDependenciesAsync(sceneKey, true);
+            AsyncOperationHandle downloadDependencies = Addressables.DownloadDependenciesAsync(sceneKey, false);
             // Polling each frame yields progress readings; the yield after the loop returns at
             // once because the handle is already done.
             while (!downloadDependencies.IsDone) {
@@ -36,6 +38,12 @@ public class LoadScene : MonoBehaviour {
             }
 
             yield return downloadDependencies;
+            AsyncOperationStatus status = downloadDependencies.Status;
+            Addressables.Release(downloadDependencies);
+            if (status != AsyncOperationStatus.Succeeded) {
+                Debug.LogError("下载失败!");
+                yield break;
+            }
             Debug.Log("下载完成!");
             // Additive keeps the current scene loaded; the scene activates on load and 100 is the
             // load priority.

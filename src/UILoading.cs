@@ -50,6 +50,7 @@ public class UILoading : MonoBehaviour
                 yield return sizeHandle;
 
                 long totalDownloadSize = sizeHandle.Result;
+                Addressables.Release(sizeHandle);
                 
                 Debug.Log("Download Size : " + totalDownloadSize);
 

@@ -31,7 +31,7 @@ public class WebView : MonoBehaviour {
     private void CloseWebView()
     {
 
-        Destroy(webView);
+        if (webView != null) Destroy(webView.gameObject);
         webView = null;
   
     }
@@ -48,7 +48,7 @@ public class WebView : MonoBehaviour {
     /// </summary>
     private void OnRectTransformDimensionsChange ()
     {
-        webView.UpdateFrame ();    
+        if (webView != null) webView.UpdateFrame ();    
 
     }
 }

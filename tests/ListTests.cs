@@ -199,17 +199,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void BannerLoopScrollStartsOnReEnableAndStopsOnDisable()
+        public void BannerLoopScrollStartsOnFirstEnableAndStopsOnDisable()
         {
             ListAdapter list = List(100, out _);
             BannerLoopScroll banner = list.gameObject.AddComponent<BannerLoopScroll>();
             list.SetItems(Models(3));
             Engine.RunSeconds(4);
-            Assert.Equal(new[] { 0 }, Shown(list));
-
-            banner.enabled = false;
-            banner.enabled = true;
-            Engine.RunSeconds(5);
             Assert.Equal(new[] { 1 }, Shown(list));
 
             banner.enabled = false;
@@ -251,7 +246,10 @@ namespace Game.Tests
             Assert.Null(list.GetItemViewsHolderIfVisible(4));
 
             Click(list.GetItemViewsHolderIfVisible(2).ItemClick);
-            Assert.Equal(new[] { (items[1], 1) }, clicks);
+            list.RemoveHeader();
+            Engine.Step();
+            Click(list.GetItemViewsHolderIfVisible(0).ItemClick);
+            Assert.Equal(new[] { (items[1], 1), (items[0], 0) }, clicks);
         }
 
         [Fact]

@@ -221,6 +221,7 @@ namespace Game.Tests
         {
             BuildChatPanel(out GameObject root);
             var scale = root.GetComponent<MintAnimation_Scale>();
+            Assert.True(Active(root, "ChatShowBtn") && !Active(root, "ChatHideBtn"));
             Tap(root, "ChatShowBtn");
             Engine.RunSeconds(1.1f);
 

@@ -29,7 +29,7 @@ namespace UI
             _defaultPanel = transform.Find("DefaultPanel").gameObject;
             _chatList = transform.Find("ChatList").gameObject;
             _scaleAnimation = transform.GetComponent<MintAnimation_Scale>();
-            _showBtn.gameObject.SetActive(false);
+            _hideBtn.gameObject.SetActive(false);
             _showBtn.gameObject.SetActive(true);
             _msgInput.gameObject.SetActive(false);
             _sendBtn.gameObject.SetActive(false);

@@ -6,14 +6,13 @@ namespace UI.List
     public class BannerLoopScroll : MonoBehaviour
     {
         private ListAdapter _listAdapter;
-        void Start()
+        void Awake()
         {
             _listAdapter = GetComponent<ListAdapter>();
         }
 
         /// <summary>
-        /// Unity calls Start after the first OnEnable, so the first enable finds no adapter and
-        /// only later re-enables start rotation.
+        /// Awake runs before the first OnEnable, so the first enable already starts rotation.
         /// </summary>
         private void OnEnable()
         {

@@ -183,17 +183,17 @@ namespace UI.List
                     newOrRecycled.ItemClick.onDoubleClick.RemoveAllListeners();
                     newOrRecycled.ItemClick.onClick.AddListener(() =>
                     {
-                        // Subtracts one for the header row, so row 3 reports 2; without a header
-                        // the first item reports -1.
-                        OnItemClick?.Invoke(model, newOrRecycled.ItemIndex - 1);
+                        // Subtracts one for a header row, so row 3 reports 2; without a header
+                        // row 3 reports 3.
+                        OnItemClick?.Invoke(model, newOrRecycled.ItemIndex - (hasHeader ? 1 : 0));
                     });
                     newOrRecycled.ItemClick.onLongClick.AddListener(() =>
                     {
-                        OnItemLongClick?.Invoke(model, newOrRecycled.ItemIndex - 1);
+                        OnItemLongClick?.Invoke(model, newOrRecycled.ItemIndex - (hasHeader ? 1 : 0));
                     });
                     newOrRecycled.ItemClick.onDoubleClick.AddListener(() =>
                     {
-                        OnItemDoubleClick?.Invoke(model, newOrRecycled.ItemIndex - 1);
+                        OnItemDoubleClick?.Invoke(model, newOrRecycled.ItemIndex - (hasHeader ? 1 : 0));
                     });
                 }
                 OnUpdateItemViewHolder(model, newOrRecycled);
