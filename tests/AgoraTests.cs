@@ -33,6 +33,11 @@ namespace Game.Tests
             Assert.Equal("room-1", (string) report["name"]);
             Assert.Equal(42, (int) report["uid"]);
             Assert.Equal(0, (int) report["elapsed"]);
+
+            rtc.LeaveChannel();
+            rtc.JoinChannel("room-1", "", -1);
+            Engine.Step();
+            Assert.Equal(4294967295, (long) JObject.Parse(joined)["uid"]);
         }
 
         [Fact]
@@ -117,6 +122,11 @@ namespace Game.Tests
             rtc.Init((AREA_CODE) 2);
             Assert.NotSame(second, IRtcEngine.instance);
             Assert.Equal((AREA_CODE) 2, IRtcEngine.instance.areaCode);
+
+            AgoraRtc.Destroy();
+            rtc.Init();
+            Assert.Equal(0, rtc.JoinChannel("room-3", "", 5));
+            Assert.Equal("room-3", LastArg<string>("JoinChannel"));
         }
 
         [Fact]
@@ -143,6 +153,35 @@ namespace Game.Tests
             AgoraRtc.SetVideoSurfaceGameFps(bare, 30);
             AgoraRtc.SetVideoSurfaceMultiChannelUser(bare, "room-4", 10);
             Assert.Null(bare.GetComponent<VideoSurface>());
+        }
+
+        [Fact]
+        public void PushedFramesKeepEveryByte()
+        {
+            var rtc = new AgoraRtc();
+            rtc.Init();
+            string bytes = "\u0000\u007f\u0080\u00ff";
+
+            rtc.PushVideoFrame(bytes, 1, 1, 0, 4, 0, 0, 0, 0, 0, 1);
+            rtc.PushAudioFrame(0, 1, 2, 2, 0, 0, 48000, bytes);
+
+            Assert.Equal(new byte[] { 0, 127, 128, 255 }, LastArg<ExternalVideoFrame>("PushVideoFrame").buffer);
+            Assert.Equal(new byte[] { 0, 127, 128, 255 }, LastArg<AudioFrame>("PushAudioFrame").buffer);
+        }
+
+        [Fact]
+        public void RtmpStreamingEventReportsItsUrlAndCode()
+        {
+            var rtc = new AgoraRtc();
+            rtc.Init();
+            string got = null;
+            rtc.OnRtmpStreamingEvent(json => got = json);
+
+            IRtcEngine.instance.OnRtmpStreamingEvent("rtmp://live/1", 1);
+            Engine.Step();
+
+            JObject report = JObject.Parse(got);
+            Assert.Equal(("rtmp://live/1", 1), ((string) report["url"], (int) report["code"]));
         }
 
         [Fact]

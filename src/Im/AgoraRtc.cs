@@ -38,9 +38,9 @@ namespace Im
         /// </summary>
         public void Init()
         {
-            // A second call to Init() keeps the existing engine. This keeps it and its assigned
-            // callbacks from being replaced.
-            if (rtcEngine != null)
+            // A second call to Init() keeps the existing engine while it is still the live one. This
+            // keeps it and its assigned callbacks from being replaced.
+            if (rtcEngine != null && rtcEngine == IRtcEngine.QueryEngine())
             {
                 return;
             }
@@ -1190,7 +1190,7 @@ namespace Im
         {
             ExternalVideoFrame externalVideoFrame = new ExternalVideoFrame
             {
-                buffer = Encoding.UTF8.GetBytes(buffer),
+                buffer = Encoding.GetEncoding("ISO-8859-1").GetBytes(buffer),
                 format = (ExternalVideoFrame.VIDEO_PIXEL_FORMAT)format, // 像素格式
                 height = height, // 视频高度
                 rotation = rotation, // 视频帧的预期旋转角度
@@ -1264,7 +1264,7 @@ namespace Im
                 renderTimeMs = renderTimeMs,
                 type = (AUDIO_FRAME_TYPE)type,
                 samplesPerSec = samplesPerSec,
-                buffer = Encoding.UTF8.GetBytes(buffer)
+                buffer = Encoding.GetEncoding("ISO-8859-1").GetBytes(buffer)
             };
             return rtcEngine.PushAudioFrame(audioFrame);
         }
@@ -2106,11 +2106,16 @@ namespace Im
 
         /// <summary>
         /// Shared by watermark and backgroundImage. Both expect an object with the optional keys x,
-        /// y, width, height and url. Absent keys stay at their defaults (0 or null).
+        /// y, width, height and url. Absent keys, or a null or empty string, leave the defaults (0 or
+        /// null).
         /// </summary>
         private RtcImage StrToWatermark(string watermark)
         {
             RtcImage rtcImage = new RtcImage();
+            if (string.IsNullOrEmpty(watermark))
+            {
+                return rtcImage;
+            }
             JToken rtcImageJson = JToken.Parse(watermark);
 
             if (rtcImageJson.SelectToken("height") != null)
@@ -2210,9 +2215,8 @@ namespace Im
         #region Destroy
 
         /// <summary>
-        /// Static and independent of any instance: destroys the shared engine but leaves every
-        /// AgoraRtc instance's field set. Later calls through such an instance then go to a
-        /// destroyed engine reference.
+        /// Static and independent of any instance: destroys the shared engine, so every AgoraRtc
+        /// instance creates a fresh one on its next Init().
         /// </summary>
         public static void Destroy()
         {
@@ -2363,9 +2367,8 @@ namespace Im
                 }
                 else if (entry.Value.GetType() == typeof(int)||entry.Value.GetType() == typeof(uint))
                 {
-                    // uint goes through int.Parse, so a value above 2147483647 throws
-                    // OverflowException. For example, uid 3000000000 cannot be reported this way.
-                    jsonObject[entry.Key] = int.Parse(entry.Value.ToString());
+                    // long holds every uint, so uid 3000000000 is reported as it is.
+                    jsonObject[entry.Key] = long.Parse(entry.Value.ToString());
                 }
                 else if (entry.Value is bool b)
                 {
@@ -3693,7 +3696,7 @@ namespace Im
                 var json = DictionaryToJsonStr(new Dictionary<string, Object>()
                 {
                     ["url"] = url,
-                    ["height"] = code,
+                    ["code"] = code,
                 });
                 _puertsMono.AddAction(() => { action.Invoke(json); });
             };

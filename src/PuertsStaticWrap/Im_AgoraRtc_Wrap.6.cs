@@ -41,7 +41,7 @@ namespace PuertsStaticWrap
             Methods.Add(new Puerts.MethodKey(){Name = "RenewToken", IsStatic = false}, M_RenewToken);
             // LeaveChannel keeps the instance usable, whereas DestroyIRtcEngine and the static
             // Destroy below are teardown entries; scripts that call either teardown entry should
-            // not expect later instance calls to work.
+            // call Init again before later instance calls.
             Methods.Add(new Puerts.MethodKey(){Name = "LeaveChannel", IsStatic = false}, M_LeaveChannel);
             Methods.Add(new Puerts.MethodKey(){Name = "SetParameters", IsStatic = false}, M_SetParameters);
             Methods.Add(new Puerts.MethodKey(){Name = "GetCallId", IsStatic = false}, M_GetCallId);

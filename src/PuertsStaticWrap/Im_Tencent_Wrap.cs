@@ -117,7 +117,7 @@ namespace PuertsStaticWrap
 
         /// <summary>
         /// Login has two overloads chosen by argument count: (string, callback, number) with 3
-        /// arguments, and (string, callback) with 2. Any other count raises the error below.
+        /// arguments, and (string, callback) with 2. Any other count or types raise the error below.
         /// </summary>
         [Puerts.MonoPInvokeCallback(typeof(Puerts.V8FunctionCallback))]
         private static void M_Login(System.IntPtr isolate, System.IntPtr info, System.IntPtr self, int paramLen, long data)
@@ -162,10 +162,10 @@ namespace PuertsStaticWrap
 				csSelf.Login(argumentV0_0, argumentV1_0);
 				return;
 			}
-				    }else
+				    }
                 {
 					// Counts other than 2 or 3 end here, for example a bare Login() or a call with
-					// four arguments.
+					// four arguments, and so do arguments of the wrong types.
 					PuertsDLL.ThrowException(isolate, "invalid arguments to Login");
 					return ;
 				}
@@ -567,9 +567,10 @@ namespace PuertsStaticWrap
 				csSelf.CreateGroup(argumentV0_0, argumentV1_0, argumentV2_0, argumentV3_0);
 				return;
 			}
-				    }else
+				    }
                 {
-					// Argument counts other than 3 or 4 raise this error.
+					// Argument counts other than 3 or 4, or arguments of the wrong types, raise
+					// this error.
 					PuertsDLL.ThrowException(isolate, "invalid arguments to CreateGroup");
 					return ;
 				}

@@ -56,6 +56,11 @@ namespace Third.Agora.Scripts
             return instance;
         }
 
+        public static IRtcEngine QueryEngine()
+        {
+            return instance;
+        }
+
         public static void Destroy()
         {
             instance = null;
