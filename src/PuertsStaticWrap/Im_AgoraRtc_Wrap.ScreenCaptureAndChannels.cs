@@ -105,15 +105,15 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper3 = new ArgumentHelper((int) data, isolate, info, 2);
                 ArgumentHelper helper4 = new ArgumentHelper((int) data, isolate, info, 3);
                 ArgumentHelper helper5 = new ArgumentHelper((int) data, isolate, info, 4);
-                // Positions 0 to 4 map in order to enabled, lightening, smoothness, redness and
+                // Positions 0 to 4 map in order to enabled, lightening, redness, smoothness and
                 // contrast. The three floats are consecutive and share a type, so a reorder would
                 // go unnoticed at compile time.
                 bool enabled = helper.GetBoolean(false);
                 float lighteningLevel = helper2.GetFloat(false);
-                float smoothnessLevel = helper3.GetFloat(false);
-                float rednessLevel = helper4.GetFloat(false);
+                float rednessLevel = helper3.GetFloat(false);
+                float smoothnessLevel = helper4.GetFloat(false);
                 int lighteningContrastLevel = helper5.GetInt32(false);
-                int ret = obj.SetBeautyEffectOptions(enabled, lighteningLevel, smoothnessLevel, rednessLevel, lighteningContrastLevel);
+                int ret = obj.SetBeautyEffectOptions(enabled, lighteningLevel, rednessLevel, smoothnessLevel, lighteningContrastLevel);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -142,22 +142,21 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper8 = new ArgumentHelper((int) data, isolate, info, 7);
                 ArgumentHelper helper9 = new ArgumentHelper((int) data, isolate, info, 8);
                 ArgumentHelper helper10 = new ArgumentHelper((int) data, isolate, info, 9);
-                // The region is read as left, top, right, bottom, so positions 1 to 4 are edges,
-                // not x, y, width, height. For example, 0,0,1920,1080 means a full 1920 by 1080
-                // area.
+                // The region is read as x, y, width, height at positions 1 to 4. For example,
+                // 0,0,1920,1080 means a full 1920 by 1080 area.
                 int displayId = helper.GetInt32(false);
-                int regionLeft = helper2.GetInt32(false);
-                int regionTop = helper3.GetInt32(false);
-                int regionRight = helper4.GetInt32(false);
-                int regionBottom = helper5.GetInt32(false);
-                int captureFreq = helper6.GetInt32(false);
-                int bitrate = helper7.GetInt32(false);
+                int positionX = helper2.GetInt32(false);
+                int positionY = helper3.GetInt32(false);
+                int positionWidth = helper4.GetInt32(false);
+                int positionHeight = helper5.GetInt32(false);
+                int bitrate = helper6.GetInt32(false);
+                int frameRate = helper7.GetInt32(false);
                 int dimensionsWidth = helper8.GetInt32(false);
                 int dimensionsHeight = helper9.GetInt32(false);
                 // The boolean comes last, at position 9. Scripts must pass all nine numbers before
                 // it.
                 bool captureMouseCursor = helper10.GetBoolean(false);
-                int ret = obj.StartScreenCaptureByDisplayId(displayId, regionLeft, regionTop, regionRight, regionBottom, captureFreq, bitrate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
+                int ret = obj.StartScreenCaptureByDisplayId(displayId, positionX, positionY, positionWidth, positionHeight, bitrate, frameRate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -189,7 +188,7 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper11 = new ArgumentHelper((int) data, isolate, info, 10);
                 ArgumentHelper helper12 = new ArgumentHelper((int) data, isolate, info, 11);
                 ArgumentHelper helper13 = new ArgumentHelper((int) data, isolate, info, 12);
-                // Unlike the display-id and window-id variants, both rects here are x, y, width,
+                // As in the display-id and window-id variants, both rects here are x, y, width,
                 // height. For example, 100,50,640,480 covers x 100 to 740 and y 50 to 530.
                 int screenRectX = helper.GetInt32(false);
                 int screenRectY = helper2.GetInt32(false);
@@ -201,12 +200,12 @@ namespace PuertsStaticWrap
                 int regionRectHeight = helper8.GetInt32(false);
                 // The capture settings start at position 8 here, but at position 5 in the
                 // display-id variant.
-                int captureFreq = helper9.GetInt32(false);
-                int bitrate = helper10.GetInt32(false);
+                int bitrate = helper9.GetInt32(false);
+                int frameRate = helper10.GetInt32(false);
                 int dimensionsWidth = helper11.GetInt32(false);
                 int dimensionsHeight = helper12.GetInt32(false);
                 bool captureMouseCursor = helper13.GetBoolean(false);
-                int ret = obj.StartScreenCaptureByScreenRect(screenRectX, screenRectY, screenRectWidth, screenRectHeight, regionRectX, regionRectY, regionRectWidth, regionRectHeight, captureFreq, bitrate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
+                int ret = obj.StartScreenCaptureByScreenRect(screenRectX, screenRectY, screenRectWidth, screenRectHeight, regionRectX, regionRectY, regionRectWidth, regionRectHeight, bitrate, frameRate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -249,12 +248,12 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper3 = new ArgumentHelper((int) data, isolate, info, 2);
                 ArgumentHelper helper4 = new ArgumentHelper((int) data, isolate, info, 3);
                 ArgumentHelper helper5 = new ArgumentHelper((int) data, isolate, info, 4);
-                int captureFreq = helper.GetInt32(false);
-                int bitrate = helper2.GetInt32(false);
+                int bitrate = helper.GetInt32(false);
+                int frameRate = helper2.GetInt32(false);
                 int dimensionsWidth = helper3.GetInt32(false);
                 int dimensionsHeight = helper4.GetInt32(false);
                 bool captureMouseCursor = helper5.GetBoolean(false);
-                int ret = obj.UpdateScreenCaptureParameters(captureFreq, bitrate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
+                int ret = obj.UpdateScreenCaptureParameters(bitrate, frameRate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -264,8 +263,8 @@ namespace PuertsStaticWrap
         }
 
         /// <summary>
-        /// The region update uses left, top, right, bottom, matching the display-id and window-id
-        /// start calls rather than the screen-rect one.
+        /// The region update uses x, y, width, height, like the regions of the start-capture
+        /// calls.
         /// </summary>
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
         private static void M_UpdateScreenCaptureRegion(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
@@ -277,11 +276,11 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper2 = new ArgumentHelper((int) data, isolate, info, 1);
                 ArgumentHelper helper3 = new ArgumentHelper((int) data, isolate, info, 2);
                 ArgumentHelper helper4 = new ArgumentHelper((int) data, isolate, info, 3);
-                int regionLeft = helper.GetInt32(false);
-                int regionTop = helper2.GetInt32(false);
-                int regionRight = helper3.GetInt32(false);
-                int regionBottom = helper4.GetInt32(false);
-                int ret = obj.UpdateScreenCaptureRegion(regionLeft, regionTop, regionRight, regionBottom);
+                int x = helper.GetInt32(false);
+                int y = helper2.GetInt32(false);
+                int width = helper3.GetInt32(false);
+                int height = helper4.GetInt32(false);
+                int ret = obj.UpdateScreenCaptureRegion(x, y, width, height);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -406,8 +405,8 @@ namespace PuertsStaticWrap
         }
 
         /// <summary>
-        /// Takes seven positional arguments: the destination token, name and uid, then the source
-        /// token, name and uid, then a video mode int.
+        /// Takes seven positional arguments: the source channel name, token and uid, then the
+        /// destination channel name, token and uid, then the destination count.
         /// </summary>
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
         private static void M_StartChannelMediaRelay(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
@@ -422,18 +421,18 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper5 = new ArgumentHelper((int) data, isolate, info, 4);
                 ArgumentHelper helper6 = new ArgumentHelper((int) data, isolate, info, 5);
                 ArgumentHelper helper7 = new ArgumentHelper((int) data, isolate, info, 6);
-                // The destination channel comes before the source. Swapping the two groups relays
+                // The source channel comes before the destination. Swapping the two groups relays
                 // media in the opposite direction, with no type error.
-                string destChannelMediaInfoToken = helper.GetString(false);
-                string destChannelMediaInfoName = helper2.GetString(false);
+                string srcChannelName = helper.GetString(false);
+                string srcToken = helper2.GetString(false);
                 // The uids are read as signed Int32, unlike the GetUserInfoByUid wrapper, which
                 // reads an unsigned value.
-                int destChannelMediaInfoUid = helper3.GetInt32(false);
-                string srcChannelMediaInfoToken = helper4.GetString(false);
-                string srcChannelMediaInfoName = helper5.GetString(false);
-                int srcChannelMediaInfoUid = helper6.GetInt32(false);
-                int videoModel = helper7.GetInt32(false);
-                int ret = obj.StartChannelMediaRelay(destChannelMediaInfoToken, destChannelMediaInfoName, destChannelMediaInfoUid, srcChannelMediaInfoToken, srcChannelMediaInfoName, srcChannelMediaInfoUid, videoModel);
+                int srcUid = helper3.GetInt32(false);
+                string destChannelName = helper4.GetString(false);
+                string destToken = helper5.GetString(false);
+                int destUid = helper6.GetInt32(false);
+                int destCount = helper7.GetInt32(false);
+                int ret = obj.StartChannelMediaRelay(srcChannelName, srcToken, srcUid, destChannelName, destToken, destUid, destCount);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -443,7 +442,7 @@ namespace PuertsStaticWrap
         }
 
         /// <summary>
-        /// Uses the same seven-argument layout and order as StartChannelMediaRelay, destination
+        /// Uses the same seven-argument layout and order as StartChannelMediaRelay, source
         /// first.
         /// </summary>
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
@@ -459,14 +458,14 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper5 = new ArgumentHelper((int) data, isolate, info, 4);
                 ArgumentHelper helper6 = new ArgumentHelper((int) data, isolate, info, 5);
                 ArgumentHelper helper7 = new ArgumentHelper((int) data, isolate, info, 6);
-                string destChannelMediaInfoToken = helper.GetString(false);
-                string destChannelMediaInfoName = helper2.GetString(false);
-                int destChannelMediaInfoUid = helper3.GetInt32(false);
-                string srcChannelMediaInfoToken = helper4.GetString(false);
-                string srcChannelMediaInfoName = helper5.GetString(false);
-                int srcChannelMediaInfoUid = helper6.GetInt32(false);
-                int videoModel = helper7.GetInt32(false);
-                int ret = obj.UpdateChannelMediaRelay(destChannelMediaInfoToken, destChannelMediaInfoName, destChannelMediaInfoUid, srcChannelMediaInfoToken, srcChannelMediaInfoName, srcChannelMediaInfoUid, videoModel);
+                string srcChannelName = helper.GetString(false);
+                string srcToken = helper2.GetString(false);
+                int srcUid = helper3.GetInt32(false);
+                string destChannelName = helper4.GetString(false);
+                string destToken = helper5.GetString(false);
+                int destUid = helper6.GetInt32(false);
+                int destCount = helper7.GetInt32(false);
+                int ret = obj.UpdateChannelMediaRelay(srcChannelName, srcToken, srcUid, destChannelName, destToken, destUid, destCount);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)
@@ -594,16 +593,16 @@ namespace PuertsStaticWrap
                 // The window id is read as a 32-bit int, so a larger handle value from the script
                 // would not fit.
                 int windowId = helper.GetInt32(false);
-                int regionLeft = helper2.GetInt32(false);
-                int regionTop = helper3.GetInt32(false);
-                int regionRight = helper4.GetInt32(false);
-                int regionBottom = helper5.GetInt32(false);
-                int captureFreq = helper6.GetInt32(false);
-                int bitrate = helper7.GetInt32(false);
+                int regionRectX = helper2.GetInt32(false);
+                int regionRectY = helper3.GetInt32(false);
+                int regionRectWidth = helper4.GetInt32(false);
+                int regionRectHeight = helper5.GetInt32(false);
+                int bitrate = helper6.GetInt32(false);
+                int frameRate = helper7.GetInt32(false);
                 int dimensionsWidth = helper8.GetInt32(false);
                 int dimensionsHeight = helper9.GetInt32(false);
                 bool captureMouseCursor = helper10.GetBoolean(false);
-                int ret = obj.StartScreenCaptureByWindowId(windowId, regionLeft, regionTop, regionRight, regionBottom, captureFreq, bitrate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
+                int ret = obj.StartScreenCaptureByWindowId(windowId, regionRectX, regionRectY, regionRectWidth, regionRectHeight, bitrate, frameRate, dimensionsWidth, dimensionsHeight, captureMouseCursor);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch (Exception exception)

@@ -68,9 +68,9 @@ namespace PuertsStaticWrap
                     if (argHelper0.IsMatch(JsValueType.Number, null, false, false))
                     {
                         // The JS number is converted with GetInt32 before the call, so the
-                        // duration reaches StartEchoTest as an int.
-                        int testDurationInSecond = argHelper0.GetInt32(false);
-                        int ret = __cs_obj.StartEchoTest(testDurationInSecond);
+                        // interval reaches StartEchoTest as an int.
+                        int intervalInSeconds = argHelper0.GetInt32(false);
+                        int ret = __cs_obj.StartEchoTest(intervalInSeconds);
                         PuertsDLL.ReturnNumber(isolate, info, ret);
                         return;
                     }
@@ -108,20 +108,20 @@ namespace PuertsStaticWrap
             {
                 Im.AgoraRtc __cs_obj = Utils.GetSelf((int)data, self) as Im.AgoraRtc;
                 
-                // The four arguments are positional, with the downlink value first in each pair:
+                // The four arguments are positional, with the uplink value first in each pair:
                 // flags at 0 and 1, bitrates at 2 and 3. For example, (true, false, 800, 0)
-                // enables only the downlink probe, with expected downlink 800 and expected uplink
+                // enables only the uplink probe, with expected uplink 800 and expected downlink
                 // 0. Two swapped flags or two swapped bitrates have the same JS type, so the
                 // wrapper cannot detect the swap.
                 ArgumentHelper argHelper0 = new ArgumentHelper((int)data, isolate, info, 0);
                 ArgumentHelper argHelper1 = new ArgumentHelper((int)data, isolate, info, 1);
                 ArgumentHelper argHelper2 = new ArgumentHelper((int)data, isolate, info, 2);
                 ArgumentHelper argHelper3 = new ArgumentHelper((int)data, isolate, info, 3);
-                bool enableDownlink = argHelper0.GetBoolean(false);
-                bool enableUplink = argHelper1.GetBoolean(false);
-                int expectedDownlinkBitrate = argHelper2.GetInt32(false);
-                int expectedUplinkBitrate = argHelper3.GetInt32(false);
-                int ret = __cs_obj.StartLastmileProbeTest(enableDownlink, enableUplink, expectedDownlinkBitrate, expectedUplinkBitrate);
+                bool probeUplink = argHelper0.GetBoolean(false);
+                bool probeDownlink = argHelper1.GetBoolean(false);
+                int expectedUplinkBitrate = argHelper2.GetInt32(false);
+                int expectedDownlinkBitrate = argHelper3.GetInt32(false);
+                int ret = __cs_obj.StartLastmileProbeTest(probeUplink, probeDownlink, expectedUplinkBitrate, expectedDownlinkBitrate);
                 PuertsDLL.ReturnNumber(isolate, info, ret);
             }
             catch(Exception e)
@@ -161,7 +161,7 @@ namespace PuertsStaticWrap
                     ArgumentHelper argHelper2 = new ArgumentHelper((int)data, isolate, info, 2);
                     ArgumentHelper argHelper3 = new ArgumentHelper((int)data, isolate, info, 3);
                     ArgumentHelper argHelper4 = new ArgumentHelper((int)data, isolate, info, 4);
-                    // The short form takes a URL followed by four numeric ratios. A Boolean in
+                    // The short form takes a URL followed by x, y, width and height. A Boolean in
                     // second place fails here, so the visibility flag can only be passed in the
                     // 10-argument form.
                     if (argHelper0.IsMatch(JsValueType.NullOrUndefined | JsValueType.String, null, false, false) && argHelper1.IsMatch(JsValueType.Number, null, false, false) && argHelper2.IsMatch(JsValueType.Number, null, false, false) && argHelper3.IsMatch(JsValueType.Number, null, false, false) && argHelper4.IsMatch(JsValueType.Number, null, false, false))
@@ -169,11 +169,11 @@ namespace PuertsStaticWrap
                         // The URL may be null when JS passed null or undefined, because the type
                         // check above accepts both.
                         string watermarkUrl = argHelper0.GetString(false);
-                        int xRatio = argHelper1.GetInt32(false);
-                        int yRatio = argHelper2.GetInt32(false);
-                        int widthRatio = argHelper3.GetInt32(false);
-                        int heightRatio = argHelper4.GetInt32(false);
-                        int ret = __cs_obj.AddVideoWatermark(watermarkUrl, xRatio, yRatio, widthRatio, heightRatio);
+                        int x = argHelper1.GetInt32(false);
+                        int y = argHelper2.GetInt32(false);
+                        int width = argHelper3.GetInt32(false);
+                        int height = argHelper4.GetInt32(false);
+                        int ret = __cs_obj.AddVideoWatermark(watermarkUrl, x, y, width, height);
                         PuertsDLL.ReturnNumber(isolate, info, ret);
                         return;
                     }
@@ -190,23 +190,23 @@ namespace PuertsStaticWrap
                     ArgumentHelper argHelper7 = new ArgumentHelper((int)data, isolate, info, 7);
                     ArgumentHelper argHelper8 = new ArgumentHelper((int)data, isolate, info, 8);
                     ArgumentHelper argHelper9 = new ArgumentHelper((int)data, isolate, info, 9);
-                    // In the long form, index 1 must be a Boolean. Indexes 2–5 hold the portrait
-                    // box and 6–9 the landscape box, each ordered x, y, width, height. All eight
+                    // In the long form, index 1 must be a Boolean. Indexes 2–5 hold the landscape
+                    // box and 6–9 the portrait box, each ordered x, y, width, height. All eight
                     // are plain numbers, so a swapped box passes this check unnoticed.
                     if (argHelper0.IsMatch(JsValueType.NullOrUndefined | JsValueType.String, null, false, false) && argHelper1.IsMatch(JsValueType.Boolean, null, false, false) && argHelper2.IsMatch(JsValueType.Number, null, false, false) && argHelper3.IsMatch(JsValueType.Number, null, false, false) && argHelper4.IsMatch(JsValueType.Number, null, false, false) && argHelper5.IsMatch(JsValueType.Number, null, false, false) && argHelper6.IsMatch(JsValueType.Number, null, false, false) && argHelper7.IsMatch(JsValueType.Number, null, false, false) && argHelper8.IsMatch(JsValueType.Number, null, false, false) && argHelper9.IsMatch(JsValueType.Number, null, false, false))
                     {
                         // The same null-or-string rule applies to the URL in the long form.
                         string watermarkUrl = argHelper0.GetString(false);
                         bool visibleInPreview = argHelper1.GetBoolean(false);
-                        int positionInPortraitModeX = argHelper2.GetInt32(false);
-                        int positionInPortraitModeY = argHelper3.GetInt32(false);
-                        int positionInPortraitModeWidth = argHelper4.GetInt32(false);
-                        int positionInPortraitModeHeight = argHelper5.GetInt32(false);
-                        int positionInLandscapeModeX = argHelper6.GetInt32(false);
-                        int positionInLandscapeModeY = argHelper7.GetInt32(false);
-                        int positionInLandscapeModeWidth = argHelper8.GetInt32(false);
-                        int positionInLandscapeModeHeight = argHelper9.GetInt32(false);
-                        int ret = __cs_obj.AddVideoWatermark(watermarkUrl, visibleInPreview, positionInPortraitModeX, positionInPortraitModeY, positionInPortraitModeWidth, positionInPortraitModeHeight, positionInLandscapeModeX, positionInLandscapeModeY, positionInLandscapeModeWidth, positionInLandscapeModeHeight);
+                        int positionInLandscapeModeX = argHelper2.GetInt32(false);
+                        int positionInLandscapeModeY = argHelper3.GetInt32(false);
+                        int positionInLandscapeModeWidth = argHelper4.GetInt32(false);
+                        int positionInLandscapeModeHeight = argHelper5.GetInt32(false);
+                        int positionInPortraitModeX = argHelper6.GetInt32(false);
+                        int positionInPortraitModeY = argHelper7.GetInt32(false);
+                        int positionInPortraitModeWidth = argHelper8.GetInt32(false);
+                        int positionInPortraitModeHeight = argHelper9.GetInt32(false);
+                        int ret = __cs_obj.AddVideoWatermark(watermarkUrl, visibleInPreview, positionInLandscapeModeX, positionInLandscapeModeY, positionInLandscapeModeWidth, positionInLandscapeModeHeight, positionInPortraitModeX, positionInPortraitModeY, positionInPortraitModeWidth, positionInPortraitModeHeight);
                         PuertsDLL.ReturnNumber(isolate, info, ret);
                         return;
                     }
