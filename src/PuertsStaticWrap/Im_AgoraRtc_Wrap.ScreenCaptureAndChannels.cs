@@ -60,8 +60,8 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper = new ArgumentHelper((int) data, isolate, info, 0);
                 // The account string goes straight to the engine call. Its result string is passed
                 // back without a null check.
-                string str = obj.GetUserInfoByUserAccount(helper.GetString(false));
-                PuertsDLL.ReturnString(isolate, info, str);
+                string userInfo = obj.GetUserInfoByUserAccount(helper.GetString(false));
+                PuertsDLL.ReturnString(isolate, info, userInfo);
             }
             catch (Exception exception)
             {
@@ -81,8 +81,8 @@ namespace PuertsStaticWrap
                 ArgumentHelper helper = new ArgumentHelper((int) data, isolate, info, 0);
                 // The uid is read with GetUInt32, while other wrappers read uids with GetInt32. A
                 // script number above 2147483647 is accepted here but not as an Int32 elsewhere.
-                string str = obj.GetUserInfoByUid(helper.GetUInt32(false));
-                PuertsDLL.ReturnString(isolate, info, str);
+                string userInfo = obj.GetUserInfoByUid(helper.GetUInt32(false));
+                PuertsDLL.ReturnString(isolate, info, userInfo);
             }
             catch (Exception exception)
             {
@@ -665,8 +665,8 @@ namespace PuertsStaticWrap
                 Im.AgoraRtc obj = Puerts.Utils.GetSelf((int) data, self) as Im.AgoraRtc;
                 ArgumentHelper helper = new ArgumentHelper((int) data, isolate, info, 0);
                 // The channel name is the only argument.
-                Im.AgoraRtcChannel obj2 = obj.CreateChannel(helper.GetString(false));
-                ResultHelper.Set<Im.AgoraRtcChannel>((int) data, isolate, info, obj2);
+                Im.AgoraRtcChannel channel = obj.CreateChannel(helper.GetString(false));
+                ResultHelper.Set<Im.AgoraRtcChannel>((int) data, isolate, info, channel);
             }
             catch (Exception exception)
             {
