@@ -40,10 +40,10 @@ namespace PuertsStaticWrap
             try {
                 // If self does not wrap a RectTransform, the as cast yields null. The call below
                 // then throws a NullReferenceException, which the catch reports to the script.
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 // This recalculates the layout of this rect right away, so later reads in the same
                 // frame see current values.
-                translator.ForceUpdateRectTransforms(	);
+                obj.ForceUpdateRectTransforms(	);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -55,7 +55,7 @@ namespace PuertsStaticWrap
         static void M_GetLocalCorners(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // Unity writes the four corners into this array in place and expects it to hold
@@ -64,7 +64,7 @@ namespace PuertsStaticWrap
                 UnityEngine.Vector3[] __cs_corners = __ArgHelper0.Get<UnityEngine.Vector3[]>(false);
                 // The corners are in this rect's local space and relative to its pivot. They do
                 // not account for the parent or the canvas.
-                translator.GetLocalCorners(__cs_corners	);
+                obj.GetLocalCorners(__cs_corners	);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -76,14 +76,14 @@ namespace PuertsStaticWrap
         static void M_GetWorldCorners(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // This uses the same four-element rule and corner order as GetLocalCorners.
                 UnityEngine.Vector3[] __cs_corners = __ArgHelper0.Get<UnityEngine.Vector3[]>(false);
                 // These corners are world-space positions, so they include every parent transform
                 // and the canvas scale.
-                translator.GetWorldCorners(__cs_corners	);
+                obj.GetWorldCorners(__cs_corners	);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -95,7 +95,7 @@ namespace PuertsStaticWrap
         static void M_SetInsetAndSizeFromParentEdge(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // The script passes a plain integer, and the cast to Edge does no range check. A
@@ -113,7 +113,7 @@ namespace PuertsStaticWrap
                 // Positions the rect from one parent edge. For example, edge Left, inset 10 and
                 // size 100 place the rect from 10 to 110 units right of the parent's left edge.
                 // The anchors along that axis end up on that edge.
-                translator.SetInsetAndSizeFromParentEdge(__cs_edge	, __cs_inset, __cs_size	);
+                obj.SetInsetAndSizeFromParentEdge(__cs_edge	, __cs_inset, __cs_size	);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -125,7 +125,7 @@ namespace PuertsStaticWrap
         static void M_SetSizeWithCurrentAnchors(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // As with Edge, the integer is cast to Axis without checking. Only Horizontal and
@@ -137,7 +137,7 @@ namespace PuertsStaticWrap
                 // Sets the size along one axis and keeps the current anchors. When both anchors on
                 // that axis are equal, the sizeDelta component on that axis becomes exactly the
                 // given size.
-                translator.SetSizeWithCurrentAnchors(__cs_axis	, __cs_size	);
+                obj.SetSizeWithCurrentAnchors(__cs_axis	, __cs_size	);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -149,13 +149,13 @@ namespace PuertsStaticWrap
         static void G_rect(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
                 // rect is registered with a null setter, so scripts can read it but cannot assign
                 // it.
-                UnityEngine.Rect gen_ret = translator.rect;
+                UnityEngine.Rect gen_ret = obj.rect;
                 Puerts.ResultHelper.Set<UnityEngine.Rect>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -167,11 +167,11 @@ namespace PuertsStaticWrap
         static void G_anchorMin(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.anchorMin;
+                UnityEngine.Vector2 gen_ret = obj.anchorMin;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -182,12 +182,12 @@ namespace PuertsStaticWrap
         static void S_anchorMin(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // Anchors are normalized to the parent, where 0 is the parent's left or bottom and
                 // 1 is its right or top.
-                translator.anchorMin = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.anchorMin = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -199,11 +199,11 @@ namespace PuertsStaticWrap
         static void G_anchorMax(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.anchorMax;
+                UnityEngine.Vector2 gen_ret = obj.anchorMax;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -214,10 +214,10 @@ namespace PuertsStaticWrap
         static void S_anchorMax(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
-                translator.anchorMax = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.anchorMax = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -229,11 +229,11 @@ namespace PuertsStaticWrap
         static void G_anchoredPosition(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.anchoredPosition;
+                UnityEngine.Vector2 gen_ret = obj.anchoredPosition;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -244,12 +244,12 @@ namespace PuertsStaticWrap
         static void S_anchoredPosition(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // This is the pivot's offset from the anchor reference point, so its meaning
                 // changes with the anchors.
-                translator.anchoredPosition = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.anchoredPosition = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -261,11 +261,11 @@ namespace PuertsStaticWrap
         static void G_sizeDelta(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.sizeDelta;
+                UnityEngine.Vector2 gen_ret = obj.sizeDelta;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -276,12 +276,12 @@ namespace PuertsStaticWrap
         static void S_sizeDelta(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // With equal anchors, sizeDelta is the size. With stretched anchors, it is the
                 // amount added to or removed from the anchored area.
-                translator.sizeDelta = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.sizeDelta = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -293,11 +293,11 @@ namespace PuertsStaticWrap
         static void G_pivot(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.pivot;
+                UnityEngine.Vector2 gen_ret = obj.pivot;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -308,12 +308,12 @@ namespace PuertsStaticWrap
         static void S_pivot(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // The pivot is normalized to the rect itself. Changing it moves the rect's
                 // position relative to its anchors.
-                translator.pivot = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.pivot = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -325,11 +325,11 @@ namespace PuertsStaticWrap
         static void G_anchoredPosition3D(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector3 gen_ret = translator.anchoredPosition3D;
+                UnityEngine.Vector3 gen_ret = obj.anchoredPosition3D;
                 Puerts.ResultHelper.Set<UnityEngine.Vector3>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -340,11 +340,11 @@ namespace PuertsStaticWrap
         static void S_anchoredPosition3D(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // This is like anchoredPosition, plus z, which is the local z position.
-                translator.anchoredPosition3D = __ArgHelper0.Get<UnityEngine.Vector3>(false);
+                obj.anchoredPosition3D = __ArgHelper0.Get<UnityEngine.Vector3>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -356,11 +356,11 @@ namespace PuertsStaticWrap
         static void G_offsetMin(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.offsetMin;
+                UnityEngine.Vector2 gen_ret = obj.offsetMin;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -371,12 +371,12 @@ namespace PuertsStaticWrap
         static void S_offsetMin(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // Setting offsetMin moves the lower-left corner relative to the lower-left anchor.
                 // Unity adjusts both sizeDelta and anchoredPosition to do this.
-                translator.offsetMin = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.offsetMin = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -388,11 +388,11 @@ namespace PuertsStaticWrap
         static void G_offsetMax(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 
                 
-                UnityEngine.Vector2 gen_ret = translator.offsetMax;
+                UnityEngine.Vector2 gen_ret = obj.offsetMax;
                 Puerts.ResultHelper.Set<UnityEngine.Vector2>((int)data, isolate, info, gen_ret);
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
@@ -403,12 +403,12 @@ namespace PuertsStaticWrap
         static void S_offsetMax(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                var translator = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
+                var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.RectTransform;
                 
                 Puerts.ArgumentHelper __ArgHelper0 = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
                 // Setting offsetMax moves the upper-right corner relative to the upper-right
                 // anchor. It updates sizeDelta and anchoredPosition the same way offsetMin does.
-                translator.offsetMax = __ArgHelper0.Get<UnityEngine.Vector2>(false);
+                obj.offsetMax = __ArgHelper0.Get<UnityEngine.Vector2>(false);
                 
             } catch(System.Exception e) {
                             Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
