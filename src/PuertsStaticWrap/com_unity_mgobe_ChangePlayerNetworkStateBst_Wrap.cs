@@ -93,7 +93,7 @@ namespace PuertsStaticWrap
             try {
                 
 				
-                var gen_ret = ((object)((com.unity.mgobe.ChangePlayerNetworkStateBst)Puerts.Utils.GetSelf((int)data, self))).GetHashCode();
+                var gen_ret = ((com.unity.mgobe.ChangePlayerNetworkStateBst)Puerts.Utils.GetSelf((int)data, self)).GetHashCode();
                 PuertsDLL.ReturnNumber(isolate, info, gen_ret);
 					            
             } catch(System.Exception gen_e) {
@@ -107,7 +107,7 @@ namespace PuertsStaticWrap
             try {
                 
 				
-                var gen_ret = ((object)((com.unity.mgobe.ChangePlayerNetworkStateBst)Puerts.Utils.GetSelf((int)data, self))).ToString(  );
+                var gen_ret = ((com.unity.mgobe.ChangePlayerNetworkStateBst)Puerts.Utils.GetSelf((int)data, self)).ToString(  );
                 PuertsDLL.ReturnString(isolate, info, gen_ret);
 					            
             } catch(System.Exception gen_e) {

@@ -100,7 +100,7 @@ namespace PuertsStaticWrap
                     {
                         var _other = helper.Get<object>(false);
                         var gen_ret = __obj.Equals( _other  );
-                        Puerts.PuertsDLL.ReturnBoolean(isolate, info, (bool)gen_ret);
+                        Puerts.PuertsDLL.ReturnBoolean(isolate, info, gen_ret);
                         return;
                     }
                     
@@ -108,7 +108,7 @@ namespace PuertsStaticWrap
                     {
                         var _other = helper.Get<com.unity.mgobe.ChangeRoomPlayerProfileBst>(false);
                         var gen_ret = __obj.Equals( _other  );
-                        Puerts.PuertsDLL.ReturnBoolean(isolate, info, (bool)gen_ret);
+                        Puerts.PuertsDLL.ReturnBoolean(isolate, info, gen_ret);
                         return;
                     }
                 }

@@ -447,8 +447,7 @@ namespace PuertsStaticWrap
             try {
                 com.unity.mgobe.PlayerInfo gen_to_be_invoked = Puerts.Utils.GetSelf((int)data, self) as com.unity.mgobe.PlayerInfo;
                 Puerts.ArgumentHelper __gen_help = new Puerts.ArgumentHelper((int)data, isolate, info, 0);
-                // The result is already ulong, so the extra cast leaves the value unchanged.
-                gen_to_be_invoked.CustomPlayerStatus = (ulong)__gen_help.GetUInt64(false);
+                gen_to_be_invoked.CustomPlayerStatus = __gen_help.GetUInt64(false);
                 
                 
             } catch (Exception __gen_e) {
