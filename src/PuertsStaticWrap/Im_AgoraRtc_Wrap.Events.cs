@@ -1,6 +1,4 @@
-using UnityEngine;
 using System;
-using System.Collections.Concurrent;
 using Puerts;
 
 namespace PuertsStaticWrap

@@ -2,7 +2,6 @@ namespace PuertsStaticWrap
 {
     using Puerts;
     using System;
-    using System.Runtime.CompilerServices;
 
     public static partial class Im_AgoraRtc_Wrap
     {
