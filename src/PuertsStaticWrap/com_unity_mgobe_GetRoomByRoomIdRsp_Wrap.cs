@@ -278,9 +278,7 @@ namespace PuertsStaticWrap
         private static void G_RoomInfoFieldNumber(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                    // This is a literal and reads nothing from the message class, so a renumbered
-                    // field would not show here until this file is updated.
-                    int cur_val_ = 1;
+                    int cur_val_ = com.unity.mgobe.GetRoomByRoomIdRsp.RoomInfoFieldNumber;
                     Puerts.PuertsDLL.ReturnNumber(isolate, info, cur_val_);
                 
             } catch(Exception e) {

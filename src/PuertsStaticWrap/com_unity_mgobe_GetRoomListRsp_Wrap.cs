@@ -325,10 +325,7 @@ namespace PuertsStaticWrap
         private static void G_GameIdFieldNumber(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                    // The field numbers 1, 2 and 3 for GameId, RoomList and Total are literals
-                    // that read nothing from the message class. A renumbered field would not show
-                    // here until this file is updated.
-                    int cur_val_ = 1;
+                    int cur_val_ = com.unity.mgobe.GetRoomListRsp.GameIdFieldNumber;
                     Puerts.PuertsDLL.ReturnNumber(isolate, info, cur_val_);
                 
             } catch(Exception e) {
@@ -340,7 +337,7 @@ namespace PuertsStaticWrap
         private static void G_RoomListFieldNumber(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                    int cur_val_ = 2;
+                    int cur_val_ = com.unity.mgobe.GetRoomListRsp.RoomListFieldNumber;
                     Puerts.PuertsDLL.ReturnNumber(isolate, info, cur_val_);
                 
             } catch(Exception e) {
@@ -352,7 +349,7 @@ namespace PuertsStaticWrap
         private static void G_TotalFieldNumber(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
         {
             try {
-                    int cur_val_ = 3;
+                    int cur_val_ = com.unity.mgobe.GetRoomListRsp.TotalFieldNumber;
                     Puerts.PuertsDLL.ReturnNumber(isolate, info, cur_val_);
                 
             } catch(Exception e) {
