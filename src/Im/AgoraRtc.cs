@@ -541,8 +541,8 @@ namespace Im
             int positionInLandscapeModeX, int positionInLandscapeModeY,int positionInLandscapeModeWidth,int positionInLandscapeModeHeight,
             int positionInPortraitModeX, int positionInPortraitModeY,int positionInPortraitModeWidth,int positionInPortraitModeHeight)
         {
-            // The same rectangle helper builds both the landscape and the portrait placements. Its
-            // parameter names mention landscape only, but it is a plain x/y/width/height copy.
+            // The same rectangle helper builds both the landscape and the portrait placements, as a
+            // plain x/y/width/height copy.
             return rtcEngine.AddVideoWatermark(watermarkUrl, new WatermarkOptions
             {
                 visibleInPreview = visibleInPreview,
@@ -556,17 +556,16 @@ namespace Im
 
         /// <summary>
         /// A generic rectangle builder. It is also used for screen-capture display, screen and
-        /// window regions, despite the landscape-specific parameter names.
+        /// window regions.
         /// </summary>
-        private static Rectangle CreateRectangle(int positionInLandscapeModeX, int positionInLandscapeModeY,
-            int positionInLandscapeModeWidth, int positionInLandscapeModeHeight)
+        private static Rectangle CreateRectangle(int x, int y, int width, int height)
         {
             return new Rectangle()
             {
-                x = positionInLandscapeModeX,
-                y = positionInLandscapeModeY,
-                width = positionInLandscapeModeWidth,
-                height = positionInLandscapeModeHeight
+                x = x,
+                y = y,
+                width = width,
+                height = height
             };
         }
 
@@ -2061,12 +2060,12 @@ namespace Im
         /// Produces { "uid", "userAccount" } and is reused for lookups and for OnUserInfoUpdated,
         /// so scripts see the same shape in both.
         /// </summary>
-        private JObject UserInfoToJson(UserInfo userInfoByUserAccount)
+        private JObject UserInfoToJson(UserInfo userInfo)
         {
             return new JObject
             {
-                ["uid"] = userInfoByUserAccount.uid,
-                ["userAccount"] = userInfoByUserAccount.userAccount
+                ["uid"] = userInfo.uid,
+                ["userAccount"] = userInfo.userAccount
             };
         }
         
@@ -3890,13 +3889,13 @@ namespace Im
             }.ToString();
         }
 
-        private JObject LastmileProbeOneWayResultToJson(LastmileProbeOneWayResult resultDownlinkReport)
+        private JObject LastmileProbeOneWayResultToJson(LastmileProbeOneWayResult report)
         {
             return new JObject()
             {
-                ["jitter"] = resultDownlinkReport.jitter,
-                ["availableBandwidth"] = resultDownlinkReport.availableBandwidth,
-                ["packetLossRate"] = resultDownlinkReport.packetLossRate,
+                ["jitter"] = report.jitter,
+                ["availableBandwidth"] = report.availableBandwidth,
+                ["packetLossRate"] = report.packetLossRate,
             };
         }
 
