@@ -2504,7 +2504,7 @@ namespace Im
                 // queueing, so only the finished string is captured for the main thread.
                 var reportJson = DictionaryToJsonStr(new Dictionary<string, Object>
                 {
-                    ["speakers"] = AudioVolumeInfosToStr(speakers),
+                    ["speakers"] = AudioVolumeInfosToJson(speakers),
                     ["number"] = number,
                     ["volume"] = volume
                 });
@@ -3978,7 +3978,7 @@ namespace Im
         /// </summary>
         /// <param name="speakers"></param>
         /// <returns></returns>
-        private JArray AudioVolumeInfosToStr(AudioVolumeInfo[] speakers)
+        private JArray AudioVolumeInfosToJson(AudioVolumeInfo[] speakers)
         {
             // A null speakers array yields null rather than an empty array.
             if (speakers == null)
