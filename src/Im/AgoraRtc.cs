@@ -2371,7 +2371,7 @@ namespace Im
                 }
                 else if (entry.Value is bool b)
                 {
-                    jsonObject[entry.Key] = bool.Parse(entry.Value.ToString());
+                    jsonObject[entry.Key] = b;
                 }
                 else
                 {
