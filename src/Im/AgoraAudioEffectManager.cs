@@ -3,13 +3,13 @@ using UnityEngine;
 
 namespace Im {
     public class AgoraAudioEffectManager {
-        private readonly IAudioEffectManager _mAudioEffectM;
+        private readonly IAudioEffectManager _audioEffectManager;
 
         /// <summary>
         /// Holds the audio-effect interface for later voice-chat effect calls.
         /// </summary>
-        public AgoraAudioEffectManager(IAudioEffectManager mAudioEffectM) {
-            _mAudioEffectM = mAudioEffectM;
+        public AgoraAudioEffectManager(IAudioEffectManager audioEffectManager) {
+            _audioEffectManager = audioEffectManager;
         }
     }
 }
