@@ -33,8 +33,8 @@ public class CavansAdjustor : MonoBehaviour {
     public void ScreenUISelfAdptation(Transform scaleUI) {
         // Scales against a fixed 1284x2778 reference; on a 642x1389 screen both factors are 0.5,
         // which halves both the scale and the anchored position.
-        float widthFactor = Screen.width / 1284.0f; //计算出设备相对缩放值
-        float heightFactor = Screen.height / 2778.0f;
+        float widthFactor = Screen.width / (float) Frameworks.Config.AppConfig.StandardWidth; //计算出设备相对缩放值
+        float heightFactor = Screen.height / (float) Frameworks.Config.AppConfig.StandardHeight;
         float dialoguePosx = scaleUI.GetComponent<RectTransform>().anchoredPosition.x * widthFactor; //分别取得坐标并缩放
         float dialoguePosy = scaleUI.GetComponent<RectTransform>().anchoredPosition.y * heightFactor;
         scaleUI.localScale = new Vector3(widthFactor, heightFactor, 1f);

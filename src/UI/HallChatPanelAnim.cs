@@ -1,3 +1,4 @@
+using Frameworks.Config;
 using UnityEngine;
 using Lean.Gui;
 using UnityEngine.UI;
@@ -57,7 +58,7 @@ namespace UI
             statueBarHeight = (safearea.y > 0) ? 267 : 200;
             // The screen height is scaled to a 1284-wide reference. For example, 1284x2778 with no
             // insets gives 2778 - (729 + 200 - 104) = 1953.
-            float scaleHeight = (1284f / Screen.width * Screen.height) - (729+statueBarHeight - bottomoffset);
+            float scaleHeight = ((float) AppConfig.StandardWidth / Screen.width * Screen.height) - (729+statueBarHeight - bottomoffset);
             _scaleAnimation.MintAnimationData.StartValue = new Vector3(0,343f,0);
             _scaleAnimation.MintAnimationData.EndValue = new Vector3(0,scaleHeight,0);
             _scaleAnimation.enabled = true;
@@ -91,7 +92,7 @@ namespace UI
             statueBarHeight = (safearea.y > 0) ? 267 : 200;
             // This is the same height the open path uses, so closing starts where opening ended as
             // long as the screen and safe area are unchanged.
-            float scaleHeight = (1284f / Screen.width * Screen.height) - (729 + statueBarHeight - bottomoffset);
+            float scaleHeight = ((float) AppConfig.StandardWidth / Screen.width * Screen.height) - (729 + statueBarHeight - bottomoffset);
             _scaleAnimation.MintAnimationData.StartValue = new Vector3(0, scaleHeight, 0);
             _scaleAnimation.MintAnimationData.EndValue = new Vector3(0, 343f, 0);
             _scaleAnimation.enabled = true;
