@@ -204,7 +204,7 @@ namespace Mgobe {
         public void MatchRoom(int maxPlayers, string roomType) {
             var matchPara = new com.unity.mgobe.MatchRoomPara() {
                 PlayerInfo = playerInfoPara,
-                MaxPlayers = (ulong)(uint)maxPlayers,
+                MaxPlayers = (uint)maxPlayers,
                 RoomType = roomType
             };
             com.unity.mgobe.Global.Room.MatchRoom(matchPara, (com.unity.mgobe.ResponseEvent eve) => {
