@@ -21,7 +21,7 @@ public class StartUp : MonoSingleton<StartUp> {
     void Awake() {
         AudioCsManager audioCsManager = AudioCsManager.Instance;
         httpManager = HttpManager.Instance;
-        LoadImageManager l = LoadImageManager.Instance;
+        LoadImageManager loadImageManager = LoadImageManager.Instance;
         JsManager jsManager = JsManager.Instance;
         
          var pluginGo = new GameObject("Plugins");
