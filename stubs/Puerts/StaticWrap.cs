@@ -78,7 +78,7 @@ namespace Puerts
                 if (_value.IsNumber()) return JsValueType.Number;
                 if (_value.IsString()) return JsValueType.String;
                 if (_value.IsBoolean()) return JsValueType.Boolean;
-                if ((_value is JsBigInt)) return JsValueType.BigInt;
+                if (_value is JsBigInt) return JsValueType.BigInt;
                 if (_value is IObjectWrapper) return JsValueType.NativeObject;
                 if (_value is Jint.Native.Function.Function) return JsValueType.Function;
                 return JsValueType.JsObject;
