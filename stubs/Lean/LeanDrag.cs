@@ -34,8 +34,7 @@ namespace Lean.Gui
         public void OnDrag(PointerEventData eventData)
         {
             if (!Dragging) return;
-            RectTransform target = TargetTransform;
-            target.anchoredPosition += new Vector2(Horizontal ? eventData.delta.x : 0, Vertical ? eventData.delta.y : 0);
+            TargetTransform.anchoredPosition += new Vector2(Horizontal ? eventData.delta.x : 0, Vertical ? eventData.delta.y : 0);
         }
 
         public void OnEndDrag(PointerEventData eventData)
