@@ -39,16 +39,16 @@ public class StartUp : MonoSingleton<StartUp> {
 
         httpManager = HttpManager.Instance;
     
-        Request request1 = new Frameworks.Manager.Net.Request("http://appapi.example/v1/version/latest");
+        Request request = new Frameworks.Manager.Net.Request("http://appapi.example/v1/version/latest");
 
         // The same time value has to go into both headers: the id carries it as a suffix, and the
         // token is the MD5 of the key plus that time.
         long time = Util.UnixTime();
 
-        request1.AddHeader("app-id", "YOUR_APP_ID" + "-" +  time);
+        request.AddHeader("app-id", "YOUR_APP_ID" + "-" +  time);
                 
-        request1.AddHeader("app-token", Util.Md5("YOUR_APP_KEY" + time));
-        httpManager.Get(request1, (client) => {
+        request.AddHeader("app-token", Util.Md5("YOUR_APP_KEY" + time));
+        httpManager.Get(request, (client) => {
             var json = JToken.Parse(client.Response().Body());
             int channelId = (int) json["id"];
             

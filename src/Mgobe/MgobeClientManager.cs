@@ -341,40 +341,40 @@ namespace Mgobe {
         #region 监听回调
         private void initBroadcast() {
             // The shared Room, set by a successful Init, is used as the broadcast handler.
-            var duty = com.unity.mgobe.Global.Room as com.unity.mgobe.src.SDK.RoomBroadcastHandler;
-            duty.OnChangePlayerNetworkState = (com.unity.mgobe.BroadcastEvent eve) => {
+            var broadcastHandler = com.unity.mgobe.Global.Room as com.unity.mgobe.src.SDK.RoomBroadcastHandler;
+            broadcastHandler.OnChangePlayerNetworkState = (com.unity.mgobe.BroadcastEvent eve) => {
                 Debug.Log("玩家网络状态改变");
                 AddAction(() => {
                     BroadcastChangePlayerNetworkStateAction(eve);
                 });
             };
 
-            duty.OnDismissRoom = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnDismissRoom = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastDismissRoomAction(eve);
                 });
             };
-            duty.OnLeaveRoom = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnLeaveRoom = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastLeaveRoomAction(eve);
                 });
             };
-            duty.OnJoinRoom = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnJoinRoom = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastJoinRoomAction(eve);
                 });
             };
-            duty.OnRemovePlayer = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnRemovePlayer = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastRemovePlayerAction(eve);
                 });
             };
-            duty.OnChangeRoomPlayerProfile = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnChangeRoomPlayerProfile = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastChangeRoomPlayerProfileAction(eve);
                 });
             };
-            duty.OnRecvFromGameSvr = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnRecvFromGameSvr = (com.unity.mgobe.BroadcastEvent eve) => {
                 // Only used for logging; subscribers receive the whole event and must cast Data
                 // themselves.
                 var data = eve.Data as com.unity.mgobe.RecvFromGameSvrBst;
@@ -385,16 +385,16 @@ namespace Mgobe {
                     BroadcastRecvFromGameSvrAction(eve);
                 });
             };
-            duty.OnRecvFrame = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnRecvFrame = (com.unity.mgobe.BroadcastEvent eve) => {
             };
-            duty.OnRecvFromClient = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnRecvFromClient = (com.unity.mgobe.BroadcastEvent eve) => {
                 AddAction(() => {
                     BroadcastRecvFromClientAction(eve);
                 });
             };
 
             #region 非广播方法
-            duty.OnChangeRoom = (com.unity.mgobe.BroadcastEvent eve) => {
+            broadcastHandler.OnChangeRoom = (com.unity.mgobe.BroadcastEvent eve) => {
             };
             // Match and cancel-match handlers are static on the handler type, so they apply to all
             // rooms.
